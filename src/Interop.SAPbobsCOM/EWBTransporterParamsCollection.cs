@@ -1,0 +1,32 @@
+using System.Collections;
+namespace SAPbobsCOM
+{
+    #region EWBTransporterParamsCollection
+
+    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Reflection.DefaultMember("Item")]
+    [System.Runtime.InteropServices.Guid("07F77E79-B0AD-44DF-852C-6F75F050F0D9")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IEWBTransporterParamsCollection : System.Collections.IEnumerable
+    {
+        [System.Runtime.InteropServices.DispId(-4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        new IEnumerator GetEnumerator();
+        [System.Runtime.InteropServices.DispId(0)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        EWBTransporterParams Item([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        EWBTransporterParams Add();
+        [System.Runtime.InteropServices.DispId(3)]
+        void ToXMLFile([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        [System.Runtime.InteropServices.DispId(4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+        [System.Runtime.InteropServices.DispId(5)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+    #endregion
+}

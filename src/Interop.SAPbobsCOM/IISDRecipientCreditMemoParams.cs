@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace SAPbobsCOM
+{
+	[ComImport]
+	[Guid("1F73AD95-2BEF-4F7F-8780-0051AD27754D")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IISDRecipientCreditMemoParams
+	{
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace SAPbobsCOM
+{
+	[ComImport]
+	[Guid("1B514A1E-E38F-4B54-A118-6FCE47098FD2")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IISDRecipientInvoice
+	{
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+}

@@ -1,0 +1,43 @@
+namespace SAPbobsCOM;
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[Guid("7B1BA75A-7D0D-480C-9905-FB68DD6020CF")]
+[TypeLibType(4160)]
+[DefaultMember("Item")]
+[ComImport]
+public interface IISDCreditMemoLines : IEnumerable
+{
+    [DispId(-4)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [TypeLibFunc(1)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    new IEnumerator GetEnumerator();
+
+    [DispId(0)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    ISDCreditMemoLine Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+    [DispId(2)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    ISDCreditMemoLine Add();
+
+    [DispId(3)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(4)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string ToXMLString();
+
+    [DispId(5)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetXMLSchema();
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM;
+
+[Guid("5D441C05-9A41-41FF-84CE-D498ECE88ACE")]
+[TypeLibType(4160)]
+[DefaultMember("Item")]
+[ComImport]
+public interface IISDCreditMemoParamsCollection : IEnumerable
+{
+    [DispId(-4)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [TypeLibFunc(1)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    new IEnumerator GetEnumerator();
+
+    [DispId(0)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    ISDCreditMemoParams Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+    [DispId(2)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    ISDCreditMemoParams Add();
+
+    [DispId(3)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(4)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string ToXMLString();
+
+    [DispId(5)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetXMLSchema();
+}

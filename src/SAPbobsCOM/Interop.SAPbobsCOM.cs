@@ -1,0 +1,1108 @@
+namespace SAPbobsCOM {
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System;
+
+    /// <summary>
+    /// Represents the COM component ISDParamsClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDParamsClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDParamsClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("BDB437B4-9E72-45C4-8820-BC3895F1193D")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDParamsClass : IISDParams, ISDParams {
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000001
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        /// <summary>
+        /// Method FromXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method FromXMLString.
+        /// </summary>
+        /// <param name="bstrXML">Parameter bstrXML of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLString(BSTR bstrXML).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDParamsCollectionClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDParamsCollectionClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDParamsCollectionClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("5D52E664-3EFB-443A-A383-2FB3B5B6B85D")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [DefaultMember("Item")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDParamsCollectionClass : IISDParamsCollection, ISDParamsCollection, System.Collections.IEnumerable {
+        /// <summary>
+        /// Method GetEnumerator.
+        /// </summary>
+        /// <returns>Return value of type System.Collections.IEnumerator.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT get__NewEnum(IUnknown** ppEnum).
+        /// <para>
+        /// Dispatch Id: 0xfffffffc
+        /// </para>
+        /// </remarks>
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
+            "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        /// <summary>
+        /// Method Item.
+        /// </summary>
+        /// <param name="vtIndex">Dispatch Method Parameter vtIndex of type System.Object.</param>
+        /// <remarks>
+        /// The original property signature is HRESULT Item (VARIANT vtIndex, [out, retval] ISDParams** pItem).
+        /// <para>
+        /// Dispatch Id: 0x00000000
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDParams Item([MarshalAs(UnmanagedType.Struct)] [In()] object vtIndex);
+        
+        /// <summary>
+        /// Method Add.
+        /// </summary>
+        /// <returns>Return value of type ISDParams.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT Add([out, retval] ISDParams** pISdParams).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDParams Add();
+        
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDRecipientCreditMemoClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDRecipientCreditMemoClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDRecipientCreditMemoClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("44A1235E-92BD-45E3-B10D-1D19599C6764")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDRecipientCreditMemoClass : IISDRecipientCreditMemo, ISDRecipientCreditMemo {
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000001
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        /// <summary>
+        /// Method FromXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method FromXMLString.
+        /// </summary>
+        /// <param name="bstrXML">Parameter bstrXML of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLString(BSTR bstrXML).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDRecipientCreditMemoLineClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDRecipientCreditMemoLineClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDRecipientCreditMemoLineClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("2E677888-8B08-40B6-9068-B9CAF1351313")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDRecipientCreditMemoLineClass : IISDRecipientCreditMemoLine, ISDRecipientCreditMemoLine {
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000001
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        /// <summary>
+        /// Method FromXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method FromXMLString.
+        /// </summary>
+        /// <param name="bstrXML">Parameter bstrXML of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLString(BSTR bstrXML).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDRecipientCreditMemoLinesClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDRecipientCreditMemoLinesClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDRecipientCreditMemoLinesClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("E0A0551B-6542-4D7D-8544-2EF0A3567E07")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [DefaultMember("Item")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDRecipientCreditMemoLinesClass : IISDRecipientCreditMemoLines, ISDRecipientCreditMemoLines, System.Collections.IEnumerable {
+        /// <summary>
+        /// Method GetEnumerator.
+        /// </summary>
+        /// <returns>Return value of type System.Collections.IEnumerator.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT get__NewEnum(IUnknown** ppEnum).
+        /// <para>
+        /// Dispatch Id: 0xfffffffc
+        /// </para>
+        /// </remarks>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-4)]
+        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
+            "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        /// <summary>
+        /// Method Item.
+        /// </summary>
+        /// <param name="vtIndex">Dispatch Method Parameter vtIndex of type System.Object.</param>
+        /// <remarks>
+        /// The original property signature is HRESULT Item (VARIANT vtIndex, [out, retval] ISDRecipientCreditMemoLine** pItem).
+        /// <para>
+        /// Dispatch Id: 0x00000000
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDRecipientCreditMemoLine Item([MarshalAs(UnmanagedType.Struct)] [In()] object vtIndex);
+        
+        /// <summary>
+        /// Method Add.
+        /// </summary>
+        /// <returns>Return value of type ISDRecipientCreditMemoLine.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT Add([out, retval] ISDRecipientCreditMemoLine** pISdParams).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDRecipientCreditMemoLine Add();
+        
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDRecipientCreditMemoParamsClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDRecipientCreditMemoParamsClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDRecipientCreditMemoParamsClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("8AEEA75C-3F38-45A1-BD94-34967837CF20")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDRecipientCreditMemoParamsClass : IISDRecipientCreditMemoParams, ISDRecipientCreditMemoParams {
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000001
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        /// <summary>
+        /// Method FromXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method FromXMLString.
+        /// </summary>
+        /// <param name="bstrXML">Parameter bstrXML of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLString(BSTR bstrXML).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDRecipientCreditMemoParamsCollectionClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDRecipientCreditMemoParamsCollectionClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDRecipientCreditMemoParamsCollectionClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("9DCC16A4-6312-4E6F-BBCF-7178F4ADEAD4")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [DefaultMember("Item")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDRecipientCreditMemoParamsCollectionClass : IISDRecipientCreditMemoParamsCollection, ISDRecipientCreditMemoParamsCollection, System.Collections.IEnumerable {
+        /// <summary>
+        /// Method GetEnumerator.
+        /// </summary>
+        /// <returns>Return value of type System.Collections.IEnumerator.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT get__NewEnum(IUnknown** ppEnum).
+        /// <para>
+        /// Dispatch Id: 0xfffffffc
+        /// </para>
+        /// </remarks>
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
+            "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        /// <summary>
+        /// Method Item.
+        /// </summary>
+        /// <param name="vtIndex">Dispatch Method Parameter vtIndex of type System.Object.</param>
+        /// <remarks>
+        /// The original property signature is HRESULT Item (VARIANT vtIndex, [out, retval] ISDRecipientCreditMemoParams** pItem).
+        /// <para>
+        /// Dispatch Id: 0x00000000
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDRecipientCreditMemoParams Item([MarshalAs(UnmanagedType.Struct)] [In()] object vtIndex);
+        
+        /// <summary>
+        /// Method Add.
+        /// </summary>
+        /// <returns>Return value of type ISDRecipientCreditMemoParams.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT Add([out, retval] ISDRecipientCreditMemoParams** pISdsRecipientCreditMemoParams).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDRecipientCreditMemoParams Add();
+        
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDRecipientCreditMemosServiceClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDRecipientCreditMemosServiceClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDRecipientCreditMemosServiceClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("44502598-18EF-41A5-A749-E438F523509A")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDRecipientCreditMemosServiceClass : IISDRecipientCreditMemosService, ISDRecipientCreditMemosService {
+        /// <summary>
+        /// Method GetDataInterface.
+        /// </summary>
+        /// <param name="enumMSDI">Parameter enumMSDI of type SAPbobsCOM.ISDRecipientCreditMemosServiceDataInterfaces.</param>
+        /// <returns>Return value of type System.Object.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetDataInterface(ISDRecipientCreditMemosServiceDataInterfaces enumMSDI, [out, retval] IDispatch** ppIDispDataInterface).
+        /// <para>
+        /// Dispatch Id: 0x00000001
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetDataInterface([In()] ISDRecipientCreditMemosServiceDataInterfaces enumMSDI);
+        
+        /// <summary>
+        /// Method GetDataInterfaceFromXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <returns>Return value of type System.Object.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetDataInterfaceFromXMLFile(BSTR bstrFileName, [out, retval] IDispatch** ppIDispDataInterface).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetDataInterfaceFromXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method GetDataInterfaceFromXMLString.
+        /// </summary>
+        /// <param name="bstrXMLString">Parameter bstrXMLString of type System.String.</param>
+        /// <returns>Return value of type System.Object.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetDataInterfaceFromXMLString(BSTR bstrXMLString, [out, retval] IDispatch** ppIDispDataInterface).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetDataInterfaceFromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXMLString);
+        
+        /// <summary>
+        /// Method Get.
+        /// </summary>
+        /// <param name="pIISDRecipientCreditMemoParams">Parameter pIISDRecipientCreditMemoParams of type SAPbobsCOM.ISDRecipientCreditMemoParams.</param>
+        /// <returns>Return value of type SAPbobsCOM.ISDRecipientCreditMemo.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT Get([in] ISDRecipientCreditMemoParams* pIISDRecipientCreditMemoParams, [out, retval] ISDRecipientCreditMemo** ppIISDRecipientCreditMemo).
+        /// <para>
+        /// Dispatch Id: 0x0000000a
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDRecipientCreditMemo Get([MarshalAs(UnmanagedType.Interface)] [In()] ISDRecipientCreditMemoParams pIISDRecipientCreditMemoParams);
+        
+        /// <summary>
+        /// Method Add.
+        /// </summary>
+        /// <param name="pIISDRecipientCreditMemo">Parameter pIISDRecipientCreditMemo of type SAPbobsCOM.ISDRecipientCreditMemo.</param>
+        /// <returns>Return value of type SAPbobsCOM.ISDRecipientCreditMemoParams.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT Add([in] ISDRecipientCreditMemo* pIISDRecipientCreditMemo, [out, retval] ISDRecipientCreditMemoParams** ppIISDRecipientCreditMemoParams).
+        /// <para>
+        /// Dispatch Id: 0x0000000b
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(11)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDRecipientCreditMemoParams Add([MarshalAs(UnmanagedType.Interface)] [In()] ISDRecipientCreditMemo pIISDRecipientCreditMemo);
+        
+        /// <summary>
+        /// Method Update.
+        /// </summary>
+        /// <param name="pIISDRecipientCreditMemo">Parameter pIISDRecipientCreditMemo of type SAPbobsCOM.ISDRecipientCreditMemo.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT Update([in] ISDRecipientCreditMemo* pIISDRecipientCreditMemo).
+        /// <para>
+        /// Dispatch Id: 0x0000000c
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(12)]
+        public virtual extern void Update([MarshalAs(UnmanagedType.Interface)] [In()] ISDRecipientCreditMemo pIISDRecipientCreditMemo);
+        
+        /// <summary>
+        /// Method Cancel.
+        /// </summary>
+        /// <param name="pIISDRecipientCreditMemoParams">Parameter pIISDRecipientCreditMemoParams of type SAPbobsCOM.ISDRecipientCreditMemoParams.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT Cancel([in] ISDRecipientCreditMemoParams* pIISDRecipientCreditMemoParams).
+        /// <para>
+        /// Dispatch Id: 0x0000000d
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(13)]
+        public virtual extern void Cancel([MarshalAs(UnmanagedType.Interface)] [In()] ISDRecipientCreditMemoParams pIISDRecipientCreditMemoParams);
+        
+        /// <summary>
+        /// Method GetList.
+        /// </summary>
+        /// <returns>Return value of type SAPbobsCOM.ISDRecipientCreditMemoParamsCollection.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetList([out, retval] ISDRecipientCreditMemoParamsCollection** ppISDRecipientCreditMemoParamscollection).
+        /// <para>
+        /// Dispatch Id: 0x0000000e
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDRecipientCreditMemoParamsCollection GetList();
+    }
+    
+    [Guid("716F9EF9-3632-4F86-8C38-9CBBA57038A6")]
+    public enum ISDRecipientCreditMemosServiceDataInterfaces {
+        
+        isd_RecipientCreditMemo = 0,
+        
+        isd_RecipientCreditMemoParamsCollection = 1,
+        
+        isd_RecipientCreditMemoParams = 2,
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDRecipientInvoiceClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDRecipientInvoiceClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDRecipientInvoiceClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("42FD853F-3EC2-4D81-9CB4-E4C61FBEDA0D")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDRecipientInvoiceClass : IISDRecipientInvoice, ISDRecipientInvoice {
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000001
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        /// <summary>
+        /// Method FromXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method FromXMLString.
+        /// </summary>
+        /// <param name="bstrXML">Parameter bstrXML of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLString(BSTR bstrXML).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDRecipientInvoiceLineClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDRecipientInvoiceLineClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDRecipientInvoiceLineClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("5B95AA4D-38FB-4DF4-A380-6B225D7CCDF5")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDRecipientInvoiceLineClass : IISDRecipientInvoiceLine, ISDRecipientInvoiceLine {
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000001
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        /// <summary>
+        /// Method FromXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method FromXMLString.
+        /// </summary>
+        /// <param name="bstrXML">Parameter bstrXML of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT FromXMLString(BSTR bstrXML).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM component ISDRecipientInvoiceLinesClass.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass class ISDRecipientInvoiceLinesClass.
+    /// <para>
+    /// To create an instance of this class, use the class SAPbobsCOM.ISDRecipientInvoiceLinesClass.
+    /// </para>
+    /// </remarks>
+    [ComImport()]
+    [Guid("4E091478-1333-4E00-A9D5-957778112093")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [DefaultMember("Item")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ISDRecipientInvoiceLinesClass : IISDRecipientInvoiceLines, ISDRecipientInvoiceLines, System.Collections.IEnumerable {
+        /// <summary>
+        /// Method GetEnumerator.
+        /// </summary>
+        /// <returns>Return value of type System.Collections.IEnumerator.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT get__NewEnum(IUnknown** ppEnum).
+        /// <para>
+        /// Dispatch Id: 0xfffffffc
+        /// </para>
+        /// </remarks>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-4)]
+        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
+            "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        /// <summary>
+        /// Method Item.
+        /// </summary>
+        /// <param name="vtIndex">Dispatch Method Parameter vtIndex of type System.Object.</param>
+        /// <remarks>
+        /// The original property signature is HRESULT Item (VARIANT vtIndex, [out, retval] ISDRecipientInvoiceLine** pItem).
+        /// <para>
+        /// Dispatch Id: 0x00000000
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDRecipientInvoiceLine Item([MarshalAs(UnmanagedType.Struct)] [In()] object vtIndex);
+        
+        /// <summary>
+        /// Method Add.
+        /// </summary>
+        /// <returns>Return value of type ISDRecipientInvoiceLine.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT Add([out, retval] ISDRecipientInvoiceLine** pISdParams).
+        /// <para>
+        /// Dispatch Id: 0x00000002
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ISDRecipientInvoiceLine Add();
+        
+        /// <summary>
+        /// Method ToXMLFile.
+        /// </summary>
+        /// <param name="bstrFileName">Parameter bstrFileName of type System.String.</param>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLFile(BSTR bstrFileName).
+        /// <para>
+        /// Dispatch Id: 0x00000003
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In()] string bstrFileName);
+        
+        /// <summary>
+        /// Method ToXMLString.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT ToXMLString(BSTR* pbstrXMLString).
+        /// <para>
+        /// Dispatch Id: 0x00000004
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        /// <summary>
+        /// Method GetXMLSchema.
+        /// </summary>
+        /// <returns>Return value of type System.String.</returns>
+        /// <remarks>
+        /// The original method signature is HRESULT GetXMLSchema(BSTR* pbstrXMLSchemaString).
+        /// <para>
+        /// Dispatch Id: 0x00000005
+        /// </para>
+        /// </remarks>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+}

@@ -1,0 +1,389 @@
+namespace SAPbobsCOM {
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using System.Reflection;
+    
+    
+    [ComImportAttribute()]
+    [GuidAttribute("5F32B238-7AFF-49AD-8E4F-DCEBBDBB9096")]
+    [ClassInterfaceAttribute(((short)(0)))]
+    [DefaultMemberAttribute("Item")]
+    [TypeLibTypeAttribute(((short)(2)))]
+    public class ElectronicProtocolCollectionClass : IElectronicProtocolCollection, ElectronicProtocolCollection, System.Collections.IEnumerable {
+        
+        [TypeLibFuncAttribute(((short)(1)))]
+        [DispIdAttribute(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
+            "50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        [DispIdAttribute(0)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ElectronicProtocol Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ElectronicProtocol Add();
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("A59663A5-D2C1-43D2-B14B-81B39D9C7732")]
+    [TypeLibTypeAttribute(((short)(2)))]
+    [ClassInterfaceAttribute(((short)(0)))]
+    public class ElectronicProtocolsClass : IElectronicProtocols, ElectronicProtocols {
+        
+        [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Add();
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetCurrentLine(int LineNum);
+        
+        [DispIdAttribute(48)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ClearCartaPorteID();
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("96C491DF-52C0-42C6-802A-5890F273BE5A")]
+    [TypeLibTypeAttribute(((short)(2)))]
+    [ClassInterfaceAttribute(((short)(0)))]
+    public class ElectronicSeriesClass : IElectronicSeries, ElectronicSeries {
+        
+        [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("0561126D-01CD-453B-A5FB-6AC3C11E05D5")]
+    [ClassInterfaceAttribute(((short)(0)))]
+    [DefaultMemberAttribute("Item")]
+    [TypeLibTypeAttribute(((short)(2)))]
+    public class ElectronicSeriesCollectionClass : IElectronicSeriesCollection, ElectronicSeriesCollection, System.Collections.IEnumerable {
+        
+        [TypeLibFuncAttribute(((short)(1)))]
+        [DispIdAttribute(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
+            "50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        [DispIdAttribute(0)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ElectronicSeries Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ElectronicSeries Add();
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("026951FA-5BBD-4559-BA2D-771C19E66BBD")]
+    [TypeLibTypeAttribute(((short)(2)))]
+    [ClassInterfaceAttribute(((short)(0)))]
+    public class ElectronicSeriesParamsClass : IElectronicSeriesParams, ElectronicSeriesParams {
+        
+        [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("F43EDB7A-0B40-4366-AC55-D53C6353C971")]
+    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(((short)(2)))]
+    public class EmailGroupClass : IEmailGroup, EmailGroup {
+        
+        [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("B7F1C603-B6BA-47BF-AE59-3ADBBA4D40D9")]
+    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(((short)(2)))]
+    public class EmailGroupParamsClass : IEmailGroupParams, EmailGroupParams {
+        
+        [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("6A7EADE5-52DE-4B0A-AFC5-1093FB7D0C85")]
+    [TypeLibTypeAttribute(((short)(2)))]
+    [DefaultMemberAttribute("Item")]
+    [ClassInterfaceAttribute(((short)(0)))]
+    public class EmailGroupParamsCollectionClass : IEmailGroupParamsCollection, EmailGroupParamsCollection, System.Collections.IEnumerable {
+        
+        [TypeLibFuncAttribute(((short)(1)))]
+        [DispIdAttribute(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
+            "50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        [DispIdAttribute(0)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern EmailGroupParams Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern EmailGroupParams Add();
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("C5B41CC4-C80D-4E9C-B7DE-433822C195D8")]
+    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(((short)(2)))]
+    public class EmailGroupsServiceClass : IEmailGroupsService, EmailGroupsService {
+        
+        [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetDataInterface([In()]  EmailGroupsServiceDataInterfaces enumMSDI);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetDataInterfaceFromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetDataInterfaceFromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+        
+        [DispIdAttribute(10)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern EmailGroup Get([In()] [MarshalAs(UnmanagedType.Interface)] EmailGroupParams pIEmailGroupParams);
+        
+        [DispIdAttribute(11)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern EmailGroupParams Add([In()] [MarshalAs(UnmanagedType.Interface)] EmailGroup pIEmailGroup);
+        
+        [DispIdAttribute(12)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Update([In()] [MarshalAs(UnmanagedType.Interface)] EmailGroup pIEmailGroup);
+        
+        [DispIdAttribute(13)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete([In()] [MarshalAs(UnmanagedType.Interface)] EmailGroupParams pIEmailGroupParams);
+        
+        [DispIdAttribute(14)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern EmailGroupParamsCollection GetList();
+    }
+    [GuidAttribute("00AF8737-C489-475C-BEEF-B7AD74D1DDA3")]
+    public enum EmailGroupsServiceDataInterfaces {
+        
+        egsEmailGroup = 0,
+        
+        egsEmailGroupParamsCollection = 1,
+        
+        egsEmailGroupParams = 2,
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("C01E05B4-B5A4-4D89-AEF0-C0B843CE01F2")]
+    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(((short)(2)))]
+    public class EmailRecipientClass : IEmailRecipient, EmailRecipient {
+        
+        [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("AD21C266-567F-4DA4-B8FB-84E0A896F5C5")]
+    [TypeLibTypeAttribute(((short)(2)))]
+    [DefaultMemberAttribute("Item")]
+    [ClassInterfaceAttribute(((short)(0)))]
+    public class EmailRecipientsClass : IEmailRecipients, EmailRecipients, System.Collections.IEnumerable {
+        
+        [TypeLibFuncAttribute(((short)(1)))]
+        [DispIdAttribute(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
+            "50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        [DispIdAttribute(0)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern EmailRecipient Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        
+        [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern EmailRecipient Add();
+        
+        [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+}
