@@ -20,5 +20,11 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.Guid("D38C54FC-A7E4-49BD-BD48-EACDD25AC5D6")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface EWBTransporter : IEWBTransporter
+    {
+    }
     #endregion
 }

@@ -20,5 +20,11 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.Guid("BBF8902E-B6B3-4149-B22D-4164E046559A")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface EWBTransporterParams : IEWBTransporterParams
+    {
+    }
     #endregion
 }

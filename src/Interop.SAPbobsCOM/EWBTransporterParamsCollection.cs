@@ -28,5 +28,11 @@ namespace SAPbobsCOM
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [System.Runtime.InteropServices.Guid("07F77E79-B0AD-44DF-852C-6F75F050F0D9")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface EWBTransporterParamsCollection : IEWBTransporterParamsCollection
+    {
+    }
     #endregion
 }

@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using SAPbobsCOM;
+using Xunit;
+
+namespace Interop.SAPbobsCOM.Tests
+{
+    // One row a job of the DI API: the type that a caller reaches first must be
+    // declared so that a COM call through it can be made.
+    public class JobTests
+    {
+        static readonly Assembly Library = typeof(IEDFMapping).Assembly;
+
+        [Theory]
+        // A
+        [InlineData(typeof(EDFProtocolWithParametersClass))]
+        [InlineData(typeof(EDFMappingClass))]
+        [InlineData(typeof(EDFEntryLogsCollectionClass))]
+        [InlineData(typeof(IECMCodeParamsCollection))]
+        [InlineData(typeof(IEWBTransporterService))]
+        [InlineData(typeof(IInventoryPostingsService))]
+        [InlineData(typeof(IItemBarCodes))]
+        public void StartTypeIsReadyForACall(Type start)
+        {
+            Assert.True(start.IsImport, start + " is not [ComImport]");
+            Assert.NotNull(start.GetCustomAttribute<GuidAttribute>());
+            if (start.IsClass)
+            {
+                var coclassInterface = start.GetInterfaces().Single(i => i.GetCustomAttribute<CoClassAttribute>()?.CoClass == start);
+                Assert.Contains(coclassInterface.GetInterfaces(), i => i.Name == "I" + coclassInterface.Name);
+            }
+            foreach (var used in SignatureTypes(start))
+            {
+                AssertCallable(used, start);
+                foreach (var next in SignatureTypes(used))
+                    AssertCallable(next, used);
+            }
+        }
+
+        static void AssertCallable(Type type, Type user)
+        {
+            Assert.True(type.IsEnum || (type.IsInterface && type.IsImport),
+                type + ", used by " + user + ", is neither a [ComImport] interface nor an enum");
+        }
+
+        static IEnumerable<Type> SignatureTypes(Type type)
+        {
+            if (type.IsEnum)
+                yield break;
+            var methods = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            var types = methods.SelectMany(m => m.GetParameters().Select(p => p.ParameterType).Concat(new[] { m.ReturnType }));
+            foreach (var t in types.Select(t => t.HasElementType ? t.GetElementType() : t).Distinct())
+                if (t.Assembly == Library)
+                    yield return t;
+        }
+    }
+}
