@@ -6,6 +6,37 @@ namespace SAPbobsCOM
 	
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+	[System.Runtime.InteropServices.GuidAttribute("1B1DE24B-16BE-4A14-96B3-658B5E358BF4")]
+	public interface PaymentReasonCode
+	{
+		
+		// Methods:
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(1)]
+		void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(3)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(4)]
+		void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(5)]
+		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+	
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	[System.Runtime.InteropServices.GuidAttribute("F52E1FF8-44DF-4139-884A-2EB8825D6421")]
 	public interface IPaymentReasonCodeParams
 	{
@@ -33,6 +64,12 @@ namespace SAPbobsCOM
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+	
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("F52E1FF8-44DF-4139-884A-2EB8825D6421")]
+	public interface PaymentReasonCodeParams : IPaymentReasonCodeParams
+	{
 	}
 	
 	[System.Runtime.InteropServices.ComImport()]
@@ -78,6 +115,16 @@ namespace SAPbobsCOM
 		PaymentReasonCodesParams GetPaymentReasonCodeList();
 	}
 	
+	public enum PaymentReasonCodeServiceDataInterfaces
+	{
+		
+		prcsPaymentReasonCode = 0,
+		
+		prcsPaymentReasonCodesParams = 1,
+		
+		prcsPaymentReasonCodeParams = 2,
+	}
+	
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.GuidAttribute("8FBE046C-7E56-42AF-9FCC-E5C6198E43A3")]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
@@ -118,6 +165,12 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
+	}
+	
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("8FBE046C-7E56-42AF-9FCC-E5C6198E43A3")]
+	public interface PaymentReasonCodesParams : IPaymentReasonCodesParams
+	{
 	}
 	
 	[System.Runtime.InteropServices.ComImport()]
@@ -509,6 +562,68 @@ namespace SAPbobsCOM
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(2)]
 		void SetCurrentLine(int LineNum);
+	}
+	
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+	[System.Runtime.InteropServices.GuidAttribute("6499CEB7-4CF2-48F6-93B7-93C949DBA246")]
+	public interface IPeriodCategory
+	{
+		
+		// Methods:
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(1)]
+		void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(3)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(4)]
+		void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(5)]
+		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+	
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+	[System.Runtime.InteropServices.GuidAttribute("C473B788-84C8-4B04-B63F-AB4F7348BF1F")]
+	public interface IPeriodCategoryParams
+	{
+		
+		// Methods:
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(1)]
+		void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(3)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(4)]
+		void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(5)]
+		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
 }
 #pragma warning restore 1591

@@ -23,6 +23,16 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(IEWBTransporterService))]
         [InlineData(typeof(IInventoryPostingsService))]
         [InlineData(typeof(IItemBarCodes))]
+        // B
+        [InlineData(typeof(RecurringPostingsServiceClass))]
+        [InlineData(typeof(RecurringTransactionServiceClass))]
+        [InlineData(typeof(RecurringTransactionTemplateClass))]
+        [InlineData(typeof(PaymentsClass))]
+        [InlineData(typeof(PaymentWizardServiceClass))]
+        [InlineData(typeof(IPaymentReasonCodeService))]
+        [InlineData(typeof(IPaymentRunExport))]
+        [InlineData(typeof(PaymentTermsTypesClass))]
+        [InlineData(typeof(PeriodCategoryClass))]
         public void StartTypeIsReadyForACall(Type start)
         {
             Assert.True(start.IsImport, start + " is not [ComImport]");
