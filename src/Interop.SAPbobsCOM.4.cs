@@ -3,6 +3,12 @@
 namespace SAPbobsCOM
 {
 	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("343CF3A2-9C2B-4215-9B32-23EE13867C08")]
+	[System.Runtime.InteropServices.CoClass(typeof(SAPbobsCOM.ISDCreditMemosServiceClass))]
+	public interface ISDCreditMemosService : SAPbobsCOM.IISDCreditMemosService
+	{
+	}
+	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("0204C007-4FCB-4F65-A978-B4B212F06244")]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -62,6 +68,12 @@ namespace SAPbobsCOM
 	}
 	
 	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("A204C9C7-3989-4498-9354-EF370304E8B9")]
+	[System.Runtime.InteropServices.CoClass(typeof(SAPbobsCOM.ISDDocumentClass))]
+	public interface ISDDocument : SAPbobsCOM.IISDDocument
+	{
+	}
+	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("6FE8E5C0-ACEF-41E4-A949-869AFAB7E029")]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -98,6 +110,12 @@ namespace SAPbobsCOM
 		isd_GSTCreditMemoAndDebitMemo = -19
 	}
 	
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("162F04AB-1261-4CBF-82CF-0B5937ED48DD")]
+	[System.Runtime.InteropServices.CoClass(typeof(SAPbobsCOM.ISDDocumentsServiceClass))]
+	public interface ISDDocumentsService : SAPbobsCOM.IISDDocumentsService
+	{
+	}
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("DB7FC5BC-F854-4FA7-B33C-89A55DE4893C")]
@@ -158,6 +176,12 @@ namespace SAPbobsCOM
 	}
 	
 	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("D4A3FDF6-8FE8-492C-9DB8-1020BE51F226")]
+	[System.Runtime.InteropServices.CoClass(typeof(SAPbobsCOM.ISDInvoiceClass))]
+	public interface ISDInvoice : SAPbobsCOM.IISDInvoice
+	{
+	}
+	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("850EC4D7-B2C4-4A6B-8BB9-A1C453836A5E")]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -186,6 +210,12 @@ namespace SAPbobsCOM
 		public virtual extern void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
 	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("B4833551-0988-451A-967B-8B7E998FD7D6")]
+	[System.Runtime.InteropServices.CoClass(typeof(SAPbobsCOM.ISDInvoiceLineClass))]
+	public interface ISDInvoiceLine : SAPbobsCOM.IISDInvoiceLine
+	{
+	}
+	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("254A9161-D801-4C44-BF82-455346C88D6C")]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -212,6 +242,12 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispId(5)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("4C28E7B5-4B3B-40C9-8885-908D3E7F706F")]
+	[System.Runtime.InteropServices.CoClass(typeof(SAPbobsCOM.ISDInvoiceLinesClass))]
+	public interface ISDInvoiceLines : SAPbobsCOM.IISDInvoiceLines
+	{
 	}
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -251,6 +287,12 @@ namespace SAPbobsCOM
 		public virtual extern string GetXMLSchema();
 	}
 	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("A971B06B-0245-4EA7-BFD4-99B7866E9CE4")]
+	[System.Runtime.InteropServices.CoClass(typeof(SAPbobsCOM.ISDInvoiceParamsClass))]
+	public interface ISDInvoiceParams : SAPbobsCOM.IISDInvoiceParams
+	{
+	}
+	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("95F0DB56-6DBF-4E04-940D-0122C4196A07")]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -277,6 +319,12 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispId(5)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("C26811BD-CBE8-4931-8A28-5A27BB2526B9")]
+	[System.Runtime.InteropServices.CoClass(typeof(SAPbobsCOM.ISDInvoiceParamsCollectionClass))]
+	public interface ISDInvoiceParamsCollection : SAPbobsCOM.IISDInvoiceParamsCollection
+	{
 	}
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -314,6 +362,12 @@ namespace SAPbobsCOM
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern string GetXMLSchema();
+	}
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("0E328599-2D55-4734-8BB9-87F4BC9D3553")]
+	[System.Runtime.InteropServices.CoClass(typeof(SAPbobsCOM.ISDInvoicesServiceClass))]
+	public interface ISDInvoicesService : SAPbobsCOM.IISDInvoicesService
+	{
 	}
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -71,6 +71,12 @@ namespace SAPbobsCOM
     }
 
     [ComImport()]
+    [Guid("144E4AB3-1E46-4B9A-A981-2CB40C16C02C")]
+    public interface ISDRecipientInvoiceParams : IISDRecipientInvoiceParams
+    {
+    }
+
+    [ComImport()]
     [Guid("AB4436E7-AE92-4BC2-826E-1572D4CDA0DC")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [DefaultMember("Item")]
@@ -105,6 +111,12 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport()]
+    [Guid("AB4436E7-AE92-4BC2-826E-1572D4CDA0DC")]
+    public interface ISDRecipientInvoiceParamsCollection : IISDRecipientInvoiceParamsCollection
+    {
     }
 
     [ComImport()]
@@ -151,6 +163,13 @@ namespace SAPbobsCOM
         ISDRecipientInvoiceParamsCollection GetList();
     }
 
+    public enum ISDRecipientInvoicesServiceDataInterfaces
+    {
+        isd_RecipientInvoice = 0,
+        isd_RecipientInvoiceParamsCollection = 1,
+        isd_RecipientInvoiceParams = 2,
+    }
+
     [ComImport()]
     [Guid("F9B4B9E6-A5CF-446F-AA26-6B47D352D554")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -180,6 +199,12 @@ namespace SAPbobsCOM
     }
 
     [ComImport()]
+    [Guid("F9B4B9E6-A5CF-446F-AA26-6B47D352D554")]
+    public interface IdentificationCode : IIdentificationCode
+    {
+    }
+
+    [ComImport()]
     [Guid("C495FB09-9EAC-42AA-81C2-1B15F0E535E4")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IIdentificationCodeParams
@@ -205,6 +230,12 @@ namespace SAPbobsCOM
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("C495FB09-9EAC-42AA-81C2-1B15F0E535E4")]
+    public interface IdentificationCodeParams : IIdentificationCodeParams
+    {
     }
 
     [ComImport()]
@@ -251,6 +282,13 @@ namespace SAPbobsCOM
         IdentificationCodes GetList();
     }
 
+    public enum IdentificationCodeServiceDataInterfaces
+    {
+        icsIdentificationCode = 0,
+        icsIdentificationCodes = 1,
+        icsIdentificationCodeParams = 2,
+    }
+
     [ComImport()]
     [Guid("CC261B43-4883-4709-8D40-BEE1DFDE0141")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -289,6 +327,12 @@ namespace SAPbobsCOM
     }
 
     [ComImport()]
+    [Guid("CC261B43-4883-4709-8D40-BEE1DFDE0141")]
+    public interface IdentificationCodes : IIdentificationCodes
+    {
+    }
+
+    [ComImport()]
     [Guid("9157A1A8-75A3-4B45-9B5C-D11D183DC9D8")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IImportDetermination
@@ -317,6 +361,12 @@ namespace SAPbobsCOM
     }
 
     [ComImport()]
+    [Guid("9157A1A8-75A3-4B45-9B5C-D11D183DC9D8")]
+    public interface ImportDetermination : IImportDetermination
+    {
+    }
+
+    [ComImport()]
     [Guid("54003E45-345F-4922-9654-39D025DD1654")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IImportDeterminationParams
@@ -342,6 +392,12 @@ namespace SAPbobsCOM
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("54003E45-345F-4922-9654-39D025DD1654")]
+    public interface ImportDeterminationParams : IImportDeterminationParams
+    {
     }
 
     [ComImport()]

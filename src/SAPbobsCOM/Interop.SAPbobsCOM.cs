@@ -5,6 +5,18 @@ namespace SAPbobsCOM {
     using System;
 
     /// <summary>
+    /// Represents the COM interface ISDParams.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDParams, implemented by SAPbobsCOM.ISDParamsClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("FFEA073F-2BAD-4A35-9DDC-490072C83483")]
+    [CoClass(typeof(ISDParamsClass))]
+    public interface ISDParams : IISDParams {
+    }
+    
+    /// <summary>
     /// Represents the COM component ISDParamsClass.
     /// </summary>
     /// <remarks>
@@ -89,6 +101,18 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM interface ISDParamsCollection.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDParamsCollection, implemented by SAPbobsCOM.ISDParamsCollectionClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("D2DE2AEE-AC0A-4240-AEEF-BEAE7BB5888F")]
+    [CoClass(typeof(ISDParamsCollectionClass))]
+    public interface ISDParamsCollection : IISDParamsCollection {
     }
     
     /// <summary>
@@ -200,6 +224,18 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// Represents the COM interface ISDRecipientCreditMemo.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDRecipientCreditMemo, implemented by SAPbobsCOM.ISDRecipientCreditMemoClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("83939C2D-E5E5-4E55-B765-8EA4A8CA0F1B")]
+    [CoClass(typeof(ISDRecipientCreditMemoClass))]
+    public interface ISDRecipientCreditMemo : IISDRecipientCreditMemo {
+    }
+    
+    /// <summary>
     /// Represents the COM component ISDRecipientCreditMemoClass.
     /// </summary>
     /// <remarks>
@@ -287,6 +323,18 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// Represents the COM interface ISDRecipientCreditMemoLine.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDRecipientCreditMemoLine, implemented by SAPbobsCOM.ISDRecipientCreditMemoLineClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("7C6DE047-2EB5-4271-AE20-EE27F8840B62")]
+    [CoClass(typeof(ISDRecipientCreditMemoLineClass))]
+    public interface ISDRecipientCreditMemoLine : IISDRecipientCreditMemoLine {
+    }
+    
+    /// <summary>
     /// Represents the COM component ISDRecipientCreditMemoLineClass.
     /// </summary>
     /// <remarks>
@@ -371,6 +419,18 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM interface ISDRecipientCreditMemoLines.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDRecipientCreditMemoLines, implemented by SAPbobsCOM.ISDRecipientCreditMemoLinesClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("82E5E05F-BC88-47CB-B30D-2851A1CEFC27")]
+    [CoClass(typeof(ISDRecipientCreditMemoLinesClass))]
+    public interface ISDRecipientCreditMemoLines : IISDRecipientCreditMemoLines {
     }
     
     /// <summary>
@@ -482,6 +542,18 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// Represents the COM interface ISDRecipientCreditMemoParams.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDRecipientCreditMemoParams, implemented by SAPbobsCOM.ISDRecipientCreditMemoParamsClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("1F73AD95-2BEF-4F7F-8780-0051AD27754D")]
+    [CoClass(typeof(ISDRecipientCreditMemoParamsClass))]
+    public interface ISDRecipientCreditMemoParams : IISDRecipientCreditMemoParams {
+    }
+    
+    /// <summary>
     /// Represents the COM component ISDRecipientCreditMemoParamsClass.
     /// </summary>
     /// <remarks>
@@ -566,6 +638,18 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM interface ISDRecipientCreditMemoParamsCollection.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDRecipientCreditMemoParamsCollection, implemented by SAPbobsCOM.ISDRecipientCreditMemoParamsCollectionClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("49AB2F5D-FC21-4FE2-BF69-38C5710C23DD")]
+    [CoClass(typeof(ISDRecipientCreditMemoParamsCollectionClass))]
+    public interface ISDRecipientCreditMemoParamsCollection : IISDRecipientCreditMemoParamsCollection {
     }
     
     /// <summary>
@@ -674,6 +758,18 @@ namespace SAPbobsCOM {
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetXMLSchema();
+    }
+    
+    /// <summary>
+    /// Represents the COM interface ISDRecipientCreditMemosService.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDRecipientCreditMemosService, implemented by SAPbobsCOM.ISDRecipientCreditMemosServiceClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("03968C76-4CF8-460C-B5D4-D96753CD884E")]
+    [CoClass(typeof(ISDRecipientCreditMemosServiceClass))]
+    public interface ISDRecipientCreditMemosService : IISDRecipientCreditMemosService {
     }
     
     /// <summary>
@@ -825,6 +921,18 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// Represents the COM interface ISDRecipientInvoice.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDRecipientInvoice, implemented by SAPbobsCOM.ISDRecipientInvoiceClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("1B514A1E-E38F-4B54-A118-6FCE47098FD2")]
+    [CoClass(typeof(ISDRecipientInvoiceClass))]
+    public interface ISDRecipientInvoice : IISDRecipientInvoice {
+    }
+    
+    /// <summary>
     /// Represents the COM component ISDRecipientInvoiceClass.
     /// </summary>
     /// <remarks>
@@ -912,6 +1020,18 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// Represents the COM interface ISDRecipientInvoiceLine.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDRecipientInvoiceLine, implemented by SAPbobsCOM.ISDRecipientInvoiceLineClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("317DF2E6-FDF7-4CC2-A8C1-E603D4B25246")]
+    [CoClass(typeof(ISDRecipientInvoiceLineClass))]
+    public interface ISDRecipientInvoiceLine : IISDRecipientInvoiceLine {
+    }
+    
+    /// <summary>
     /// Represents the COM component ISDRecipientInvoiceLineClass.
     /// </summary>
     /// <remarks>
@@ -996,6 +1116,18 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// Represents the COM interface ISDRecipientInvoiceLines.
+    /// </summary>
+    /// <remarks>
+    /// The original type was CoClass interface ISDRecipientInvoiceLines, implemented by SAPbobsCOM.ISDRecipientInvoiceLinesClass.
+    /// </remarks>
+    [ComImport()]
+    [Guid("5C75D72B-5FDF-4AF9-85FE-E8C9CBA11C50")]
+    [CoClass(typeof(ISDRecipientInvoiceLinesClass))]
+    public interface ISDRecipientInvoiceLines : IISDRecipientInvoiceLines {
     }
     
     /// <summary>

@@ -33,6 +33,16 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(IPaymentRunExport))]
         [InlineData(typeof(PaymentTermsTypesClass))]
         [InlineData(typeof(PeriodCategoryClass))]
+        // C
+        [InlineData(typeof(ISDDocumentsServiceClass))]
+        [InlineData(typeof(ISDInvoicesServiceClass))]
+        [InlineData(typeof(ISDCreditMemosServiceClass))]
+        [InlineData(typeof(IISDRecipientInvoicesService))]
+        [InlineData(typeof(ISDRecipientCreditMemosServiceClass))]
+        [InlineData(typeof(IIdentificationCodeService))]
+        [InlineData(typeof(ImportDeterminationServiceClass))]
+        [InlineData(typeof(IndiaHsnServiceClass))]
+        [InlineData(typeof(IndiaSacCodeClass))]
         public void StartTypeIsReadyForACall(Type start)
         {
             Assert.True(start.IsImport, start + " is not [ComImport]");

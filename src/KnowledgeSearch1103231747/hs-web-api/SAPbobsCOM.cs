@@ -5,6 +5,16 @@
         
         
         /// <summary>
+        /// The coclass interface 'SAPbobsCOM.ImportDeterminationService'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("D5016B22-487B-40FC-93F7-FE757CBD8C67")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(ImportDeterminationServiceClass))]
+        public interface ImportDeterminationService : IImportDeterminationService
+        {
+        }
+        
+        /// <summary>
         /// The wrapper class for the 'SAPbobsCOM.ImportDeterminationService' coclass.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
@@ -68,6 +78,57 @@
         }
         
         /// <summary>
+        /// The interface 'SAPbobsCOM.IImportDeterminationsCollection'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("C5A22186-9828-4F6A-8DCF-A8514978F5BA")]
+        [System.Reflection.DefaultMemberAttribute("Item")]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+        public interface IImportDeterminationsCollection : System.Collections.IEnumerable
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+            [System.Runtime.InteropServices.DispIdAttribute(-4)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custom" +
+                "Marshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+            new System.Collections.IEnumerator GetEnumerator();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            ImportDetermination Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            ImportDetermination Add();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string ToXMLString();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string GetXMLSchema();
+        }
+        
+        /// <summary>
+        /// The coclass interface 'SAPbobsCOM.ImportDeterminationsCollection'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("C5A22186-9828-4F6A-8DCF-A8514978F5BA")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(ImportDeterminationsCollectionClass))]
+        public interface ImportDeterminationsCollection : IImportDeterminationsCollection
+        {
+        }
+        
+        /// <summary>
         /// The wrapper class for the 'SAPbobsCOM.ImportDeterminationsCollection' coclass.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
@@ -107,6 +168,47 @@
             [System.Runtime.InteropServices.DispIdAttribute(5)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             public virtual extern string GetXMLSchema();
+        }
+        
+        /// <summary>
+        /// The interface 'SAPbobsCOM.IImportDeterminationsParams'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("FBC10CEF-AC82-4EC2-ADB0-E2340F887156")]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+        public interface IImportDeterminationsParams
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string ToXMLString();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string GetXMLSchema();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+        }
+        
+        /// <summary>
+        /// The coclass interface 'SAPbobsCOM.ImportDeterminationsParams'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("FBC10CEF-AC82-4EC2-ADB0-E2340F887156")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(ImportDeterminationsParamsClass))]
+        public interface ImportDeterminationsParams : IImportDeterminationsParams
+        {
         }
         
         /// <summary>
@@ -166,6 +268,47 @@
         }
         
         /// <summary>
+        /// The interface 'SAPbobsCOM.IImportFileParam'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("6A174FBA-0ED4-4619-BC5F-2DF68BB53C89")]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+        public interface IImportFileParam
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string ToXMLString();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string GetXMLSchema();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+        }
+        
+        /// <summary>
+        /// The coclass interface 'SAPbobsCOM.ImportFileParam'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("6A174FBA-0ED4-4619-BC5F-2DF68BB53C89")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(ImportFileParamClass))]
+        public interface ImportFileParam : IImportFileParam
+        {
+        }
+        
+        /// <summary>
         /// The wrapper class for the 'SAPbobsCOM.ImportFileParam' coclass.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
@@ -214,6 +357,47 @@
         }
         
         /// <summary>
+        /// The interface 'SAPbobsCOM.IIndiaHsn'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("52B814F4-05EB-4110-9E02-D69EAF2C3BF3")]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+        public interface IIndiaHsn
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string ToXMLString();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string GetXMLSchema();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+        }
+        
+        /// <summary>
+        /// The coclass interface 'SAPbobsCOM.IndiaHsn'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("52B814F4-05EB-4110-9E02-D69EAF2C3BF3")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(IndiaHsnClass))]
+        public interface IndiaHsn : IIndiaHsn
+        {
+        }
+        
+        /// <summary>
         /// The wrapper class for the 'SAPbobsCOM.IndiaHsn' coclass.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
@@ -246,6 +430,47 @@
         }
         
         /// <summary>
+        /// The interface 'SAPbobsCOM.IIndiaHsnParams'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("2E889C79-7B52-4556-9C56-54F5E5547AFB")]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+        public interface IIndiaHsnParams
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string ToXMLString();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string GetXMLSchema();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+        }
+        
+        /// <summary>
+        /// The coclass interface 'SAPbobsCOM.IndiaHsnParams'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("2E889C79-7B52-4556-9C56-54F5E5547AFB")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(IndiaHsnParamsClass))]
+        public interface IndiaHsnParams : IIndiaHsnParams
+        {
+        }
+        
+        /// <summary>
         /// The wrapper class for the 'SAPbobsCOM.IndiaHsnParams' coclass.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
@@ -275,6 +500,57 @@
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(5)]
             public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+        }
+        
+        /// <summary>
+        /// The interface 'SAPbobsCOM.IIndiaHsnParamsCollection'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("BEDA604E-3DC8-4048-B26B-95553E3BBA1A")]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+        [System.Reflection.DefaultMemberAttribute("Item")]
+        public interface IIndiaHsnParamsCollection : System.Collections.IEnumerable
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(-4)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custom" +
+                "Marshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+            new System.Collections.IEnumerator GetEnumerator();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            IndiaHsnParams Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            IndiaHsnParams Add();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string ToXMLString();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string GetXMLSchema();
+        }
+        
+        /// <summary>
+        /// The coclass interface 'SAPbobsCOM.IndiaHsnParamsCollection'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("BEDA604E-3DC8-4048-B26B-95553E3BBA1A")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(IndiaHsnParamsCollectionClass))]
+        public interface IndiaHsnParamsCollection : IIndiaHsnParamsCollection
+        {
         }
         
         /// <summary>
@@ -317,6 +593,63 @@
             [System.Runtime.InteropServices.DispIdAttribute(5)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             public virtual extern string GetXMLSchema();
+        }
+        
+        /// <summary>
+        /// The interface 'SAPbobsCOM.IIndiaHsnService'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("24211842-19EC-4789-8114-B61B3C7C78D8")]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+        public interface IIndiaHsnService
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            object GetDataInterface([System.Runtime.InteropServices.InAttribute()] IndiaHsnServiceDataInterfaces enumMSDI);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            object GetDataInterfaceFromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            object GetDataInterfaceFromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLString);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            IndiaHsn Get([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IndiaHsnParams pIIndiaHsnParams);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            IndiaHsnParams Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IndiaHsn pIIndiaHsn);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            void Update([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IndiaHsn pIIndiaHsn);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            void Delete([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IndiaHsnParams pIIndiaHsnParams);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            IndiaHsnParamsCollection GetList();
+        }
+        
+        /// <summary>
+        /// The coclass interface 'SAPbobsCOM.IndiaHsnService'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("24211842-19EC-4789-8114-B61B3C7C78D8")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(IndiaHsnServiceClass))]
+        public interface IndiaHsnService : IIndiaHsnService
+        {
         }
         
         /// <summary>
@@ -382,6 +715,47 @@
         }
         
         /// <summary>
+        /// The interface 'SAPbobsCOM.IIndiaSacCode'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("DB1E6CEA-3579-44FB-8B64-0581ECC0082C")]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+        public interface IIndiaSacCode
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string ToXMLString();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string GetXMLSchema();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+        }
+        
+        /// <summary>
+        /// The coclass interface 'SAPbobsCOM.IndiaSacCode'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("DB1E6CEA-3579-44FB-8B64-0581ECC0082C")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(IndiaSacCodeClass))]
+        public interface IndiaSacCode : IIndiaSacCode
+        {
+        }
+        
+        /// <summary>
         /// The wrapper class for the 'SAPbobsCOM.IndiaSacCode' coclass.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
@@ -411,6 +785,47 @@
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(5)]
             public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+        }
+        
+        /// <summary>
+        /// The interface 'SAPbobsCOM.IIndiaSacCodeParams'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("F0ABA3C9-E736-4957-B87E-C862102B5276")]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+        public interface IIndiaSacCodeParams
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string ToXMLString();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            string GetXMLSchema();
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+        }
+        
+        /// <summary>
+        /// The coclass interface 'SAPbobsCOM.IndiaSacCodeParams'.
+        /// </summary>
+        [System.Runtime.InteropServices.ComImportAttribute()]
+        [System.Runtime.InteropServices.GuidAttribute("F0ABA3C9-E736-4957-B87E-C862102B5276")]
+        [System.Runtime.InteropServices.CoClassAttribute(typeof(IndiaSacCodeParamsClass))]
+        public interface IndiaSacCodeParams : IIndiaSacCodeParams
+        {
         }
         
         /// <summary>
