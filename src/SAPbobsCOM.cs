@@ -66,6 +66,36 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// The interface WebClientDashboard is defined in Interop.SAPbobsCOM.dll.
+    /// </summary>
+    [Guid("16FA16D7-F108-470B-936B-9BF2610E44AA")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport()]
+    public interface WebClientDashboard {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
+        
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
+        
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
+    }
+    
+    /// <summary>
     /// The interface IWebClientDashboardParams is defined in Interop.SAPbobsCOM.dll.
     /// </summary>
     [Guid("9CD62191-8386-4514-AEED-C9C7B7BF462B")]
@@ -93,6 +123,14 @@ namespace SAPbobsCOM {
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// The interface WebClientDashboardParams is defined in Interop.SAPbobsCOM.dll.
+    /// </summary>
+    [Guid("9CD62191-8386-4514-AEED-C9C7B7BF462B")]
+    [ComImport()]
+    public interface WebClientDashboardParams : IWebClientDashboardParams {
     }
     
     /// <summary>
@@ -132,6 +170,14 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+    
+    /// <summary>
+    /// The interface WebClientDashboardParamsCollection is defined in Interop.SAPbobsCOM.dll.
+    /// </summary>
+    [Guid("8FEFAAB9-D7CA-4AE9-AE7E-703C146C39C3")]
+    [ComImport()]
+    public interface WebClientDashboardParamsCollection : IWebClientDashboardParamsCollection {
     }
     
     /// <summary>
@@ -181,6 +227,15 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// The enum WebClientDashboardServiceDataInterfaces is defined in Interop.SAPbobsCOM.dll.
+    /// </summary>
+    public enum WebClientDashboardServiceDataInterfaces {
+        wcdsWebClientDashboard,
+        wcdsWebClientDashboardParamsCollection,
+        wcdsWebClientDashboardParams
+    }
+    
+    /// <summary>
     /// The interface IWebClientFormSettingParams is defined in Interop.SAPbobsCOM.dll.
     /// </summary>
     [Guid("21540323-5741-4DC4-A21D-6263753890D5")]
@@ -208,6 +263,14 @@ namespace SAPbobsCOM {
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// The interface WebClientFormSettingParams is defined in Interop.SAPbobsCOM.dll.
+    /// </summary>
+    [Guid("21540323-5741-4DC4-A21D-6263753890D5")]
+    [ComImport()]
+    public interface WebClientFormSettingParams : IWebClientFormSettingParams {
     }
     
     /// <summary>
@@ -247,6 +310,14 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+    
+    /// <summary>
+    /// The interface WebClientFormSettingParamsCollection is defined in Interop.SAPbobsCOM.dll.
+    /// </summary>
+    [Guid("1D08465D-E68E-4E34-8057-68660EFD82C7")]
+    [ComImport()]
+    public interface WebClientFormSettingParamsCollection : IWebClientFormSettingParamsCollection {
     }
     
     /// <summary>
@@ -296,6 +367,15 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// The enum WebClientFormSettingServiceDataInterfaces is defined in Interop.SAPbobsCOM.dll.
+    /// </summary>
+    public enum WebClientFormSettingServiceDataInterfaces {
+        wcfssWebClientFormSetting,
+        wcfssWebClientFormSettingParamsCollection,
+        wcfssWebClientFormSettingParams
+    }
+    
+    /// <summary>
     /// The interface IWebClientFormSettingItem is defined in Interop.SAPbobsCOM.dll.
     /// </summary>
     [Guid("182CBD6C-D209-4505-9744-CB30A0A5DBFA")]
@@ -323,6 +403,14 @@ namespace SAPbobsCOM {
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// The interface WebClientFormSettingItem is defined in Interop.SAPbobsCOM.dll.
+    /// </summary>
+    [Guid("182CBD6C-D209-4505-9744-CB30A0A5DBFA")]
+    [ComImport()]
+    public interface WebClientFormSettingItem : IWebClientFormSettingItem {
     }
     
     /// <summary>
@@ -396,5 +484,13 @@ namespace SAPbobsCOM {
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
+    }
+    
+    /// <summary>
+    /// The interface WebClientFormSetting is defined in Interop.SAPbobsCOM.dll.
+    /// </summary>
+    [Guid("6D9F0955-0A61-4AC6-B7FB-812080B02776")]
+    [ComImport()]
+    public interface WebClientFormSetting : IWebClientFormSetting {
     }
 }

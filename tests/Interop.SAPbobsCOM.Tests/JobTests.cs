@@ -43,6 +43,16 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(ImportDeterminationServiceClass))]
         [InlineData(typeof(IndiaHsnServiceClass))]
         [InlineData(typeof(IndiaSacCodeClass))]
+        // D
+        [InlineData(typeof(IWebClientLaunchpad))]
+        [InlineData(typeof(IWebClientDashboardService))]
+        [InlineData(typeof(IWebClientFormSettingService))]
+        [InlineData(typeof(WebClientListviewFilterServiceClass))]
+        [InlineData(typeof(WebClientNotificationServiceClass))]
+        [InlineData(typeof(WebClientPreferenceClass))]
+        [InlineData(typeof(CIGCodeServiceClass))]
+        [InlineData(typeof(CUPCodeServiceClass))]
+        [InlineData(typeof(CallMessageClass))]
         public void StartTypeIsReadyForACall(Type start)
         {
             Assert.True(start.IsImport, start + " is not [ComImport]");

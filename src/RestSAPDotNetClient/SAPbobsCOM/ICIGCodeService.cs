@@ -56,3 +56,54 @@ public class CIGCodeServiceClass : ICIGCodeService, CIGCodeService
   [return: MarshalAs(UnmanagedType.Interface)]
   public virtual extern CIGCodeParamsCollection GetList();
 }
+
+[ComImport]
+[Guid("8BAFE289-0E0C-4DB8-A03F-B53EC13B447B")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+public interface ICIGCodeService
+{
+  [DispId(1)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [return: MarshalAs(UnmanagedType.IDispatch)]
+  object GetDataInterface([In] CIGCodeServiceDataInterfaces enumMSDI);
+
+  [DispId(2)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [return: MarshalAs(UnmanagedType.IDispatch)]
+  object GetDataInterfaceFromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+
+  [DispId(3)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [return: MarshalAs(UnmanagedType.IDispatch)]
+  object GetDataInterfaceFromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXMLString);
+
+  [DispId(10)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [return: MarshalAs(UnmanagedType.Interface)]
+  CIGCode Get([MarshalAs(UnmanagedType.Interface), In] CIGCodeParams pICIGCodeParams);
+
+  [DispId(11)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [return: MarshalAs(UnmanagedType.Interface)]
+  CIGCodeParams Add([MarshalAs(UnmanagedType.Interface), In] CIGCode pICIGCode);
+
+  [DispId(12)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  void Update([MarshalAs(UnmanagedType.Interface), In] CIGCode pICIGCode);
+
+  [DispId(13)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  void Delete([MarshalAs(UnmanagedType.Interface), In] CIGCodeParams pICIGCodeParams);
+
+  [DispId(14)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [return: MarshalAs(UnmanagedType.Interface)]
+  CIGCodeParamsCollection GetList();
+}
+
+[ComImport]
+[Guid("8BAFE289-0E0C-4DB8-A03F-B53EC13B447B")]
+[CoClass(typeof(CIGCodeServiceClass))]
+public interface CIGCodeService : ICIGCodeService
+{
+}
