@@ -52,6 +52,12 @@ namespace SAPbobsCOM
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[Guid("30DFAD10-88A0-42D0-895D-D25802749056")]
+	[ComImport]
+	public interface DiscountGroupLine : IDiscountGroupLine
+	{
+	}
+
 	[Guid("05BA78BD-0F5D-40F4-9F0A-B7CCF6498104")]
 	[ComImport]
 	[TypeLibType(4160)]
@@ -327,6 +333,106 @@ namespace SAPbobsCOM
 		DimensionsParams GetDimensionList();
 	}
 
+	[Guid("609228FA-EC16-4085-9BCA-251CFBD20FF2")]
+	[ComImport]
+	[TypeLibType(4160)]
+	public interface Dimension
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[Guid("ED2BF37D-41C3-428A-9CE2-3851D148BC31")]
+	[ComImport]
+	[TypeLibType(4160)]
+	public interface DimensionParams
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[Guid("336BF8A3-B285-4F33-A638-07399BF39250")]
+	[ComImport]
+	[TypeLibType(4160)]
+	[DefaultMember("Item")]
+	public interface DimensionsParams : IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(1)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		DimensionParams Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		DimensionParams Add();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	public enum DimensionsServiceDataInterfaces
+	{
+		dsDimension = 0,
+		dsDimensionsParams = 1,
+		dsDimensionParams = 2
+	}
+
 	[Guid("90BEB8B8-A88E-4BEA-AE76-755B315ED57B")]
 	[ComImport]
 	[TypeLibType(4160)]
@@ -418,5 +524,70 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[Guid("0BF7C727-8A33-400C-BAE8-7C5320162929")]
+	[ComImport]
+	[TypeLibType(4160)]
+	public interface IDistributionListParams
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[Guid("30B28446-4156-4B65-A19C-2E7BE96A006B")]
+	[ComImport]
+	[TypeLibType(4160)]
+	[DefaultMember("Item")]
+	public interface IDistributionListParamsCollection : IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(1)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		DistributionListParams Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		DistributionListParams Add();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
 	}
 }

@@ -1,6 +1,13 @@
 namespace SAPbobsCOM
 {
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("73042DE8-A510-4C53-B256-FD249BA13723")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DiscountLineClass))]
+    public interface DiscountLine : IDiscountLine
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4821A00E-CC17-4B2F-99A7-61D49901AC89")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -28,6 +35,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E14BAC45-1772-407F-B255-178FF23F91E3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DiscountLinesClass))]
+    public interface DiscountLines : IDiscountLines
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -84,6 +98,13 @@ namespace SAPbobsCOM
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B6E3B3F5-69CE-44D4-B0C0-5661EB8956CC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DistributableLineClass))]
+    public interface DistributableLine : IDistributableLine
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B774C67B-2D29-4886-A371-B1B910BAEB89")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -111,6 +132,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F96E73D2-1148-4E71-936F-84375AA22D51")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DistributableLinesClass))]
+    public interface DistributableLines : IDistributableLines
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -154,6 +182,13 @@ namespace SAPbobsCOM
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("2368C6DA-6E5D-416C-B2D0-6A2A737D0E6A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DistributedLineClass))]
+    public interface DistributedLine : IDistributedLine
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F0DE3C04-3866-4912-A688-A7F35A0C0E16")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -181,6 +216,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E28A9478-46A6-4E6E-914F-5795FA0637DA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DistributedLinesClass))]
+    public interface DistributedLines : IDistributedLines
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -224,6 +266,13 @@ namespace SAPbobsCOM
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("90BEB8B8-A88E-4BEA-AE76-755B315ED57B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DistributionListClass))]
+    public interface DistributionList : IDistributionList
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2DB92C6F-10E4-4CAA-8AC5-94E86527BE85")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -254,6 +303,13 @@ namespace SAPbobsCOM
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C0725D95-DCDF-4D19-83C0-445729768D6E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DistributionListLineClass))]
+    public interface DistributionListLine : IDistributionListLine
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8E47FE4D-4656-4E9E-A514-643E9980F639")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -281,6 +337,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("383C754D-E11C-41CD-8334-7BF0365B2918")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DistributionListLinesClass))]
+    public interface DistributionListLines : IDistributionListLines
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -325,6 +388,13 @@ namespace SAPbobsCOM
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("0BF7C727-8A33-400C-BAE8-7C5320162929")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DistributionListParamsClass))]
+    public interface DistributionListParams : IDistributionListParams
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0BF7C727-8A33-400C-BAE8-7C5320162929")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class DistributionListParamsClass : IDistributionListParams, DistributionListParams
@@ -351,6 +421,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("30B28446-4156-4B65-A19C-2E7BE96A006B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DistributionListParamsCollectionClass))]
+    public interface DistributionListParamsCollection : IDistributionListParamsCollection
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]

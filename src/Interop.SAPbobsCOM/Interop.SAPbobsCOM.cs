@@ -5,6 +5,51 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [Guid("920385DA-2BF3-41E5-BB01-EFDE51C104E6"), ComImport, TypeLibType((short) 0x1040)]
+    public interface ICashFlowAssignments
+    {
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void Add();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        void Delete();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetCurrentLine(int LineNum);
+    }
+
+    [Guid("3B3E22F6-114F-4F15-9864-319ABBEF75EB"), ComImport, TypeLibType((short) 0x1040)]
+    public interface ICashFlowLineItem
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [Guid("65CA8D95-BE2F-4E7E-9E56-42BA0FE0FB49"), ComImport, TypeLibType((short) 0x1040)]
+    public interface ICashFlowLineItemParams
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
     [Guid("7B677F06-BB36-462B-BABF-99676A90BC70"), ComImport, DefaultMember("Item"), TypeLibType((short) 0x1040)]
     public interface ICashFlowLineItemsParams : IEnumerable
     {
@@ -203,6 +248,11 @@ namespace SAPbobsCOM
         void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [Guid("A0B604D4-3D7B-427D-9EA1-15456A2329BD"), ComImport]
+    public interface CertificateSeriesParams : ICertificateSeriesParams
+    {
     }
 
     [Guid("731625D2-901C-40C1-A06C-C6A72FC00D8C"), ComImport, DefaultMember("Item"), TypeLibType((short) 0x1040)]

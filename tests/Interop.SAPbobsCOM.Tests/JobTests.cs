@@ -53,6 +53,15 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(CIGCodeServiceClass))]
         [InlineData(typeof(CUPCodeServiceClass))]
         [InlineData(typeof(CallMessageClass))]
+        // E
+        [InlineData(typeof(IDiscountGroups))]
+        [InlineData(typeof(DistributedLinesClass))]
+        [InlineData(typeof(DistributionListClass))]
+        [InlineData(typeof(IDimensionsService))]
+        [InlineData(typeof(CashFlowLineItemsServiceClass))]
+        [InlineData(typeof(CategoryGroupClass))]
+        [InlineData(typeof(CentralBankIndicatorServiceClass))]
+        [InlineData(typeof(ICertificateSeries))]
         public void StartTypeIsReadyForACall(Type start)
         {
             Assert.True(start.IsImport, start + " is not [ComImport]");

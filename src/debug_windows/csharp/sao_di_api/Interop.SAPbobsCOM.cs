@@ -1,6 +1,12 @@
 namespace SAPbobsCOM
 {
 	[global::System.Runtime.InteropServices.Guid("920385DA-2BF3-41E5-BB01-EFDE51C104E6")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CashFlowAssignmentsClass))]
+	public interface CashFlowAssignments : ICashFlowAssignments
+	{
+	}
+	[global::System.Runtime.InteropServices.Guid("920385DA-2BF3-41E5-BB01-EFDE51C104E6")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
@@ -17,6 +23,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(4)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void SetCurrentLine(int LineNum);
+	}
+	[global::System.Runtime.InteropServices.Guid("3B3E22F6-114F-4F15-9864-319ABBEF75EB")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CashFlowLineItemClass))]
+	public interface CashFlowLineItem : ICashFlowLineItem
+	{
 	}
 	[global::System.Runtime.InteropServices.Guid("3B3E22F6-114F-4F15-9864-319ABBEF75EB")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
@@ -47,6 +59,12 @@ namespace SAPbobsCOM
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
 	[global::System.Runtime.InteropServices.Guid("65CA8D95-BE2F-4E7E-9E56-42BA0FE0FB49")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CashFlowLineItemParamsClass))]
+	public interface CashFlowLineItemParams : ICashFlowLineItemParams
+	{
+	}
+	[global::System.Runtime.InteropServices.Guid("65CA8D95-BE2F-4E7E-9E56-42BA0FE0FB49")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
@@ -73,6 +91,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(5)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+	[global::System.Runtime.InteropServices.Guid("7B677F06-BB36-462B-BABF-99676A90BC70")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CashFlowLineItemsParamsClass))]
+	public interface CashFlowLineItemsParams : ICashFlowLineItemsParams
+	{
 	}
 	[global::System.Runtime.InteropServices.Guid("78A66A76-1B6F-44EC-B0FD-5C5CDC2752F4")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
@@ -110,6 +134,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
+	}
+	[global::System.Runtime.InteropServices.Guid("724DEACC-3DDF-46DC-A884-A69751E80603")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CashFlowLineItemsServiceClass))]
+	public interface CashFlowLineItemsService : ICashFlowLineItemsService
+	{
 	}
 	[global::System.Runtime.InteropServices.Guid("F0DA88A7-72BE-4DF7-9A0A-05600C784DE8")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
@@ -149,6 +179,12 @@ namespace SAPbobsCOM
 		cflisCashFlowLineItemsParams = 1,
 		cflisCashFlowLineItemParams = 2
 	}
+	[global::System.Runtime.InteropServices.Guid("2B0940D5-5AE3-4E61-83A0-FF58F8422163")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CategoryGroupClass))]
+	public interface CategoryGroup : ICategoryGroup
+	{
+	}
 	[global::System.Runtime.InteropServices.Guid("22270B57-A677-4EC9-8672-1505C75F9C65")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
 	[global::System.Runtime.InteropServices.ComImport]
@@ -176,6 +212,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(5)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+	[global::System.Runtime.InteropServices.Guid("36D2396E-45C8-4C9D-9C45-08029F00AAFD")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CategoryGroupCollectionClass))]
+	public interface CategoryGroupCollection : ICategoryGroupCollection
+	{
 	}
 	[global::System.Runtime.InteropServices.Guid("CF3B87B3-43BC-4263-BBEC-13F8B6E583B8")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
@@ -218,6 +260,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void Remove([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
 	}
+	[global::System.Runtime.InteropServices.Guid("5B51F415-5B3A-1A84-AF86-6D54A512DEF0")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CentralBankIndicatorClass))]
+	public interface CentralBankIndicator : ICentralBankIndicator
+	{
+	}
 	[global::System.Runtime.InteropServices.Guid("33273C68-C360-012D-AF1A-DAD1619B20F0")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
 	[global::System.Runtime.InteropServices.ComImport]
@@ -246,6 +294,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+	[global::System.Runtime.InteropServices.Guid("8177210D-F5D9-2FDC-C17B-F8943356405B")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CentralBankIndicatorParamsClass))]
+	public interface CentralBankIndicatorParams : ICentralBankIndicatorParams
+	{
+	}
 	[global::System.Runtime.InteropServices.Guid("0A313EF0-7A90-AA19-28BB-94CEDC9C6BA8")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
 	[global::System.Runtime.InteropServices.ComImport]
@@ -273,6 +327,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(5)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+	[global::System.Runtime.InteropServices.Guid("7F59B88A-4D29-F37F-BDC6-6C6219349878")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CentralBankIndicatorParamsCollectionClass))]
+	public interface CentralBankIndicatorParamsCollection : ICentralBankIndicatorParamsCollection
+	{
 	}
 	[global::System.Runtime.InteropServices.Guid("0B47501F-7699-FBE3-CB54-D25DA2EF3B82")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
@@ -310,6 +370,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
+	}
+	[global::System.Runtime.InteropServices.Guid("A8C62C65-88BC-2BB9-CBD0-CBC1D0787606")]
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.CoClass(typeof(CentralBankIndicatorServiceClass))]
+	public interface CentralBankIndicatorService : ICentralBankIndicatorService
+	{
 	}
 	[global::System.Runtime.InteropServices.Guid("1EF059B3-9DF7-0546-1899-F26F8690EA34")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
