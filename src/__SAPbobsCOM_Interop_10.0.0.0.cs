@@ -6,6 +6,30 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0D5D4022-6FCC-49A4-AB69-7F4304B47EC9"), TypeLibType(4160)]
+    public interface IDataBrowser
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        void MoveFirst();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void MovePrevious();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        void MoveNext();
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+        void MoveLast();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
+        void Refresh();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
+        void ReadXml([In, MarshalAs(UnmanagedType.BStr)] string XmlFileStr, [In] int Index);
+        [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetByKeys([In, MarshalAs(UnmanagedType.BStr)] string keysStr);
+    }
+
+    [ComImport, Guid("0D5D4022-6FCC-49A4-AB69-7F4304B47EC9"), CoClass(typeof(DataBrowserClass))]
+    public interface DataBrowser : IDataBrowser
+    {
+    }
+
     [ComImport, Guid("0D5D4022-6FCC-49A4-AB69-7F4304B47EC9"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
     public class DataBrowserClass : IDataBrowser, DataBrowser
     {
@@ -23,6 +47,28 @@ namespace SAPbobsCOM
         public virtual extern void ReadXml([In, MarshalAs(UnmanagedType.BStr)] string XmlFileStr, [In] int Index);
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool GetByKeys([In, MarshalAs(UnmanagedType.BStr)] string keysStr);
+    }
+
+    [ComImport, TypeLibType(4160), Guid("DB17021C-90C4-11E8-9EB6-529269FB1459")]
+    public interface IDataSensitiveStatus
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("DB17021C-90C4-11E8-9EB6-529269FB1459"), CoClass(typeof(DataSensitiveStatusClass))]
+    public interface DataSensitiveStatus : IDataSensitiveStatus
+    {
     }
 
     [ComImport, TypeLibType(2), Guid("DB17021C-90C4-11E8-9EB6-529269FB1459"), ClassInterface(ClassInterfaceType.None)]
@@ -53,6 +99,28 @@ namespace SAPbobsCOM
         dss_TransactionIsErased = 5
     }
 
+    [ComImport, Guid("748FD7AC-AA7D-4D4D-A206-8E5898BDF94F"), TypeLibType(4160)]
+    public interface IDecimalData
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("748FD7AC-AA7D-4D4D-A206-8E5898BDF94F"), CoClass(typeof(DecimalDataClass))]
+    public interface DecimalData : IDecimalData
+    {
+    }
+
     [ComImport, Guid("748FD7AC-AA7D-4D4D-A206-8E5898BDF94F"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
     public class DecimalDataClass : IDecimalData, DecimalData
     {
@@ -68,6 +136,28 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("A1EF1C45-5948-4FC8-B681-4A469C042AB5"), TypeLibType(4160)]
+    public interface IDeductibleTax
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("A1EF1C45-5948-4FC8-B681-4A469C042AB5"), CoClass(typeof(DeductibleTaxClass))]
+    public interface DeductibleTax : IDeductibleTax
+    {
     }
 
     [ComImport, Guid("A1EF1C45-5948-4FC8-B681-4A469C042AB5"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
@@ -87,6 +177,28 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport, Guid("7A901453-BD28-4EDA-89B4-6C33C774A7EF"), TypeLibType(4160)]
+    public interface IDeductibleTaxParams
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("7A901453-BD28-4EDA-89B4-6C33C774A7EF"), CoClass(typeof(DeductibleTaxParamsClass))]
+    public interface DeductibleTaxParams : IDeductibleTaxParams
+    {
+    }
+
     [ComImport, Guid("7A901453-BD28-4EDA-89B4-6C33C774A7EF"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
     public class DeductibleTaxParamsClass : IDeductibleTaxParams, DeductibleTaxParams
     {
@@ -102,6 +214,33 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("4C609869-4CC9-47A3-9FAE-33C8112A1564"), DefaultMember("Item"), TypeLibType(4160)]
+    public interface IDeductibleTaxParamsCollection : IEnumerable
+    {
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        DeductibleTaxParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        DeductibleTaxParams Add();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport, Guid("4C609869-4CC9-47A3-9FAE-33C8112A1564"), CoClass(typeof(DeductibleTaxParamsCollectionClass))]
+    public interface DeductibleTaxParamsCollection : IDeductibleTaxParamsCollection
+    {
     }
 
     [ComImport, Guid("4C609869-4CC9-47A3-9FAE-33C8112A1564"), DefaultMember("Item"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
@@ -124,6 +263,38 @@ namespace SAPbobsCOM
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetXMLSchema();
+    }
+
+    [ComImport, Guid("690F8932-B386-4600-BEFF-569CCA43C512"), TypeLibType(4160)]
+    public interface IDeductibleTaxService
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In] SAPbobsCOM.DeductibleTaxServiceDataInterfaces enumMSDI);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        DeductibleTax Get([In, MarshalAs(UnmanagedType.Interface)] DeductibleTaxParams pIDeductibleTaxParams);
+        [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        DeductibleTaxParams Add([In, MarshalAs(UnmanagedType.Interface)] DeductibleTax pIDeductibleTax);
+        [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
+        void Update([In, MarshalAs(UnmanagedType.Interface)] DeductibleTax pIDeductibleTax);
+        [DispId(13), MethodImpl(MethodImplOptions.InternalCall)]
+        void Delete([In, MarshalAs(UnmanagedType.Interface)] DeductibleTaxParams pIDeductibleTaxParams);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        DeductibleTaxParamsCollection GetList();
+    }
+
+    [ComImport, Guid("690F8932-B386-4600-BEFF-569CCA43C512"), CoClass(typeof(DeductibleTaxServiceClass))]
+    public interface DeductibleTaxService : IDeductibleTaxService
+    {
     }
 
     [ComImport, Guid("690F8932-B386-4600-BEFF-569CCA43C512"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
@@ -161,6 +332,29 @@ namespace SAPbobsCOM
         dtsDeductibleTaxParams = 2
     }
 
+    [ComImport, Guid("2D582F5D-2BE6-408A-A03A-ED37F5C30491"), TypeLibType(4160)]
+    public interface IDeductionTaxGroups
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        void SaveXML([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName);
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAsXML();
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetByKey([In] int lGroupKey);
+        [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+        int Add();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
+        int Update();
+    }
+
+    [ComImport, Guid("2D582F5D-2BE6-408A-A03A-ED37F5C30491"), CoClass(typeof(DeductionTaxGroupsClass))]
+    public interface DeductionTaxGroups : IDeductionTaxGroups
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("2D582F5D-2BE6-408A-A03A-ED37F5C30491"), TypeLibType(2)]
     public class DeductionTaxGroupsClass : IDeductionTaxGroups, DeductionTaxGroups
     {
@@ -177,6 +371,29 @@ namespace SAPbobsCOM
         public virtual extern int Add();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         public virtual extern int Update();
+    }
+
+    [Guid("57DED1E0-70C3-46C1-97BC-69B0F683D66C"), ComImport, TypeLibType(4160)]
+    public interface IDeductionTaxHierarchies
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveXML([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAsXML();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
+        bool GetByKey([In] int lAbsEntry);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
+        int Add();
+        [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+        int Update();
+    }
+
+    [ComImport, Guid("57DED1E0-70C3-46C1-97BC-69B0F683D66C"), CoClass(typeof(DeductionTaxHierarchiesClass))]
+    public interface DeductionTaxHierarchies : IDeductionTaxHierarchies
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("57DED1E0-70C3-46C1-97BC-69B0F683D66C"), ComImport, TypeLibType(2)]
@@ -197,6 +414,20 @@ namespace SAPbobsCOM
         public virtual extern int Update();
     }
 
+    [ComImport, TypeLibType(4160), Guid("20C0F904-66E3-4784-965E-65FC991D8FE8")]
+    public interface IDeductionTaxHierarchies_Lines
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void Add();
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport, Guid("20C0F904-66E3-4784-965E-65FC991D8FE8"), CoClass(typeof(DeductionTaxHierarchies_LinesClass))]
+    public interface DeductionTaxHierarchies_Lines : IDeductionTaxHierarchies_Lines
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("20C0F904-66E3-4784-965E-65FC991D8FE8")]
     public class DeductionTaxHierarchies_LinesClass : IDeductionTaxHierarchies_Lines, DeductionTaxHierarchies_Lines
     {
@@ -204,6 +435,28 @@ namespace SAPbobsCOM
         public virtual extern void Add();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport, TypeLibType(4160), Guid("FEC7996F-BF4C-4850-9576-FF3B3AF66851")]
+    public interface IDeductionTaxSubGroup
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("FEC7996F-BF4C-4850-9576-FF3B3AF66851"), CoClass(typeof(DeductionTaxSubGroupClass))]
+    public interface DeductionTaxSubGroup : IDeductionTaxSubGroup
+    {
     }
 
     [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("FEC7996F-BF4C-4850-9576-FF3B3AF66851")]
@@ -221,6 +474,28 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("975B187C-4395-4FE4-ABEB-B347B279215B"), TypeLibType(4160)]
+    public interface IDeductionTaxSubGroupParams
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("975B187C-4395-4FE4-ABEB-B347B279215B"), CoClass(typeof(DeductionTaxSubGroupParamsClass))]
+    public interface DeductionTaxSubGroupParams : IDeductionTaxSubGroupParams
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("975B187C-4395-4FE4-ABEB-B347B279215B"), TypeLibType(2)]

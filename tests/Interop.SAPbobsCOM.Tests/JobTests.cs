@@ -62,6 +62,16 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(CategoryGroupClass))]
         [InlineData(typeof(CentralBankIndicatorServiceClass))]
         [InlineData(typeof(ICertificateSeries))]
+        // F
+        [InlineData(typeof(ElectronicProtocolsClass))]
+        [InlineData(typeof(ElectronicSeriesClass))]
+        [InlineData(typeof(EmailGroupsServiceClass))]
+        [InlineData(typeof(DataBrowserClass))]
+        [InlineData(typeof(DataSensitiveStatusClass))]
+        [InlineData(typeof(DeductibleTaxServiceClass))]
+        [InlineData(typeof(DeductionTaxGroupsClass))]
+        [InlineData(typeof(DeductionTaxHierarchiesClass))]
+        [InlineData(typeof(DeductionTaxSubGroupClass))]
         public void StartTypeIsReadyForACall(Type start)
         {
             Assert.True(start.IsImport, start + " is not [ComImport]");
