@@ -72,6 +72,15 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(DeductionTaxGroupsClass))]
         [InlineData(typeof(DeductionTaxHierarchiesClass))]
         [InlineData(typeof(DeductionTaxSubGroupClass))]
+        // G
+        [InlineData(typeof(AdditionalExpensesClass))]
+        [InlineData(typeof(AddressServiceClass))]
+        [InlineData(typeof(AdminInfoClass))]
+        [InlineData(typeof(AdvancedGLAccountParamsClass))]
+        [InlineData(typeof(AlertManagementClass))]
+        [InlineData(typeof(AutoDistributionRuleLinesClass))]
+        [InlineData(typeof(BEMReplicationPeriodServiceClass))]
+        [InlineData(typeof(BOEDocumentTypesClass))]
         public void StartTypeIsReadyForACall(Type start)
         {
             Assert.True(start.IsImport, start + " is not [ComImport]");
