@@ -108,7 +108,9 @@ namespace Interop.SAPbobsCOM.Tests
         {
             if (type.IsEnum)
                 yield break;
-            var methods = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            // A coclass interface X holds no members of its own: they are those of IX.
+            var methods = new[] { type }.Concat(type.IsInterface ? type.GetInterfaces() : new Type[0])
+                .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly));
             var types = methods.SelectMany(m => m.GetParameters().Select(p => p.ParameterType).Concat(new[] { m.ReturnType }));
             foreach (var t in types.Select(t => t.HasElementType ? t.GetElementType() : t).Distinct())
                 if (t.Assembly == Library)
