@@ -8,7 +8,7 @@ namespace SAPbobsCOM
     
     
     [ComImport()]
-    [Guid("A2A9F005-92C0-4949-B2D7-92B7D8AAA784")]
+    [Guid("917BA077-4D88-46A8-B78A-E396315D7E59")]
     [CoClass(typeof(PaymentRunExport_LinesClass))]
     public interface PaymentRunExport_Lines : IPaymentRunExport_Lines {
     }
@@ -25,7 +25,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("403E32F9-EBDD-4528-89C2-FE8BE8F7F0A6")]
+    [Guid("F09A4CB0-F8CA-4342-A44D-82DE3395B011")]
     [CoClass(typeof(PaymentTermsTypesClass))]
     public interface PaymentTermsTypes : IPaymentTermsTypes {
     }
@@ -75,7 +75,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("7A3FAEB5-2DCA-4760-B834-4BCFD3AF74C8")]
+    [Guid("08891681-59ED-447D-B5B6-64379FE62B8E")]
     [CoClass(typeof(PaymentWizardClass))]
     public interface PaymentWizard : IPaymentWizard {
     }
@@ -110,7 +110,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("82C60C81-09F7-4A67-9CF2-910CAA719580")]
+    [Guid("4ACB5FBA-545E-4022-A998-A0CB43D6C7C7")]
     [CoClass(typeof(PaymentWizardParamsClass))]
     public interface PaymentWizardParams : IPaymentWizardParams {
     }
@@ -145,7 +145,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("DC7DD731-FD18-4220-B0FE-60A658C6FD57")]
+    [Guid("4ECB5015-7D92-4DDC-8153-256D04874B5E")]
     [CoClass(typeof(PaymentWizardParamsCollectionClass))]
     public interface PaymentWizardParamsCollection : IPaymentWizardParamsCollection, IEnumerable {
     }
@@ -189,7 +189,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("DB16FFFD-836B-4581-8A76-6B181CEF0425")]
+    [Guid("CE930E2C-CB1F-49FB-8283-9BE94482689E")]
     [CoClass(typeof(PaymentWizardServiceClass))]
     public interface PaymentWizardService : IPaymentWizardService {
     }
@@ -265,7 +265,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("A52ED4BA-1C19-4553-9A60-D69B653E8CB5")]
+    [Guid("E79D3C41-BFE7-4C5A-B586-4F627E021A1C")]
     [CoClass(typeof(PaymentsClass))]
     public interface Payments : IPayments {
     }
@@ -335,7 +335,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("0E77E5DB-93A3-4FCF-BB4B-BE8323F27387")]
+    [Guid("231A13D7-5DA8-4467-A263-FDE84A268AC9")]
     [CoClass(typeof(Payments_AccountsClass))]
     public interface Payments_Accounts : IPayments_Accounts {
     }
@@ -356,7 +356,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("9BD8670D-B894-43A6-9CF7-F3C07E7DDCB6")]
+    [Guid("8276E7F7-9178-409D-88DB-5A8D41DED6E5")]
     [CoClass(typeof(Payments_ApprovalRequestsClass))]
     public interface Payments_ApprovalRequests : IPayments_ApprovalRequests {
     }
@@ -373,7 +373,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("6155B8DA-5812-48F9-8955-67CE75857600")]
+    [Guid("A2277D2E-0ECF-4C7A-941E-9CACB6A8D505")]
     [CoClass(typeof(Payments_ChecksClass))]
     public interface Payments_Checks : IPayments_Checks {
     }
@@ -394,7 +394,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("1C972937-3B53-45EE-9728-516996023C1A")]
+    [Guid("CC3579ED-1C61-4864-8E51-208A3DCDFC93")]
     [CoClass(typeof(Payments_CreditCardsClass))]
     public interface Payments_CreditCards : IPayments_CreditCards {
     }
@@ -415,7 +415,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("6BFDFB96-3ED4-498A-BB20-3EDFCAC077E3")]
+    [Guid("7B7844BF-EA0C-43F5-881A-6DB2232350EC")]
     [CoClass(typeof(Payments_DocumentReferencesClass))]
     public interface Payments_DocumentReferences : IPayments_DocumentReferences {
     }
@@ -440,7 +440,7 @@ namespace SAPbobsCOM
     }
     
     [ComImport()]
-    [Guid("ADCC23F1-37CE-4327-BE13-88D1E14F8877")]
+    [Guid("AB7947CF-8191-498D-8B3C-8E04A00957E7")]
     [CoClass(typeof(Payments_InvoicesClass))]
     public interface Payments_Invoices : IPayments_Invoices {
     }

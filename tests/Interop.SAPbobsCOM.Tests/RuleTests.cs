@@ -43,6 +43,8 @@ namespace Interop.SAPbobsCOM.Tests
             var wrong = from i in Library.GetTypes()
                         let coclass = i.GetCustomAttribute<CoClassAttribute>()
                         where coclass != null && !(coclass.CoClass.IsClass && i.IsAssignableFrom(coclass.CoClass))
+                            // A cast to X asks the COM object for X's GUID: that of the interface IX it stands for.
+                            || coclass != null && i.GetInterface("I" + i.Name) is Type wrapped && wrapped.GUID != i.GUID
                         select i.Name;
             Assert.Empty(wrong);
         }
