@@ -7,9 +7,9 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("920385DA-2BF3-41E5-BB01-EFDE51C104E6")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CashFlowAssignmentsClass : ICashFlowAssignments, CashFlowAssignments
 	{
 		[global::System.Runtime.InteropServices.DispId(2)]
@@ -31,9 +31,9 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("3B3E22F6-114F-4F15-9864-319ABBEF75EB")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CashFlowLineItemClass : ICashFlowLineItem, CashFlowLineItem
 	{
 		[global::System.Runtime.InteropServices.DispId(1)]
@@ -65,9 +65,9 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("65CA8D95-BE2F-4E7E-9E56-42BA0FE0FB49")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CashFlowLineItemParamsClass : ICashFlowLineItemParams, CashFlowLineItemParams
 	{
 		[global::System.Runtime.InteropServices.DispId(1)]
@@ -99,14 +99,14 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("78A66A76-1B6F-44EC-B0FD-5C5CDC2752F4")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Reflection.DefaultMember("Item")]
 	public class CashFlowLineItemsParamsClass : ICashFlowLineItemsParams, CashFlowLineItemsParams, global::System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispId(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern global::System.Collections.IEnumerator GetEnumerator();
@@ -142,9 +142,9 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("F0DA88A7-72BE-4DF7-9A0A-05600C784DE8")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CashFlowLineItemsServiceClass : ICashFlowLineItemsService, CashFlowLineItemsService
 	{
 		[global::System.Runtime.InteropServices.DispId(1)]
@@ -186,9 +186,9 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("22270B57-A677-4EC9-8672-1505C75F9C65")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CategoryGroupClass : ICategoryGroup, CategoryGroup
 	{
 		[global::System.Runtime.InteropServices.DispId(1)]
@@ -220,14 +220,14 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("CF3B87B3-43BC-4263-BBEC-13F8B6E583B8")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Reflection.DefaultMember("Item")]
 	public class CategoryGroupCollectionClass : ICategoryGroupCollection, CategoryGroupCollection, global::System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispId(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern global::System.Collections.IEnumerator GetEnumerator();
@@ -267,9 +267,9 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("33273C68-C360-012D-AF1A-DAD1619B20F0")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CentralBankIndicatorClass : ICentralBankIndicator, CentralBankIndicator
 	{
 		[global::System.Runtime.InteropServices.DispId(1)]
@@ -301,9 +301,9 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("0A313EF0-7A90-AA19-28BB-94CEDC9C6BA8")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CentralBankIndicatorParamsClass : ICentralBankIndicatorParams, CentralBankIndicatorParams
 	{
 		[global::System.Runtime.InteropServices.DispId(1)]
@@ -335,14 +335,14 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("0B47501F-7699-FBE3-CB54-D25DA2EF3B82")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Reflection.DefaultMember("Item")]
 	public class CentralBankIndicatorParamsCollectionClass : ICentralBankIndicatorParamsCollection, CentralBankIndicatorParamsCollection, global::System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispId(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern global::System.Collections.IEnumerator GetEnumerator();
@@ -378,9 +378,9 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("1EF059B3-9DF7-0546-1899-F26F8690EA34")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CentralBankIndicatorServiceClass : ICentralBankIndicatorService, CentralBankIndicatorService
 	{
 		[global::System.Runtime.InteropServices.DispId(1)]

@@ -5,7 +5,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("920385DA-2BF3-41E5-BB01-EFDE51C104E6"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("920385DA-2BF3-41E5-BB01-EFDE51C104E6"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICashFlowAssignments
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -16,7 +16,7 @@ namespace SAPbobsCOM
         void SetCurrentLine(int LineNum);
     }
 
-    [Guid("3B3E22F6-114F-4F15-9864-319ABBEF75EB"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("3B3E22F6-114F-4F15-9864-319ABBEF75EB"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICashFlowLineItem
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -33,7 +33,7 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [Guid("65CA8D95-BE2F-4E7E-9E56-42BA0FE0FB49"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("65CA8D95-BE2F-4E7E-9E56-42BA0FE0FB49"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICashFlowLineItemParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -50,10 +50,10 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [Guid("7B677F06-BB36-462B-BABF-99676A90BC70"), ComImport, DefaultMember("Item"), TypeLibType((short) 0x1040)]
+    [Guid("7B677F06-BB36-462B-BABF-99676A90BC70"), ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICashFlowLineItemsParams : IEnumerable
     {
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -72,7 +72,7 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
-    [Guid("724DEACC-3DDF-46DC-A884-A69751E80603"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("724DEACC-3DDF-46DC-A884-A69751E80603"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICashFlowLineItemsService
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -92,7 +92,7 @@ namespace SAPbobsCOM
         CashFlowLineItemsParams GetCashFlowLineItemList();
     }
 
-    [Guid("2B0940D5-5AE3-4E61-83A0-FF58F8422163"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("2B0940D5-5AE3-4E61-83A0-FF58F8422163"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICategoryGroup
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -109,10 +109,10 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [Guid("36D2396E-45C8-4C9D-9C45-08029F00AAFD"), ComImport, DefaultMember("Item"), TypeLibType((short) 0x1040)]
+    [Guid("36D2396E-45C8-4C9D-9C45-08029F00AAFD"), ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICategoryGroupCollection : IEnumerable
     {
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -133,7 +133,7 @@ namespace SAPbobsCOM
         void Remove([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
     }
 
-    [Guid("5B51F415-5B3A-1A84-AF86-6D54A512DEF0"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("5B51F415-5B3A-1A84-AF86-6D54A512DEF0"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICentralBankIndicator
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -150,7 +150,7 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [Guid("8177210D-F5D9-2FDC-C17B-F8943356405B"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("8177210D-F5D9-2FDC-C17B-F8943356405B"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICentralBankIndicatorParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -167,10 +167,10 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [Guid("7F59B88A-4D29-F37F-BDC6-6C6219349878"), ComImport, DefaultMember("Item"), TypeLibType((short) 0x1040)]
+    [Guid("7F59B88A-4D29-F37F-BDC6-6C6219349878"), ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICentralBankIndicatorParamsCollection : IEnumerable
     {
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -189,7 +189,7 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
-    [Guid("A8C62C65-88BC-2BB9-CBD0-CBC1D0787606"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("A8C62C65-88BC-2BB9-CBD0-CBC1D0787606"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICentralBankIndicatorService
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -216,7 +216,7 @@ namespace SAPbobsCOM
         CentralBankIndicatorParamsCollection GetList();
     }
 
-    [Guid("56F2B212-48C0-453C-9298-380C6F7350F2"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("56F2B212-48C0-453C-9298-380C6F7350F2"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICertificateSeries
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -233,7 +233,7 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [Guid("A0B604D4-3D7B-427D-9EA1-15456A2329BD"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("A0B604D4-3D7B-427D-9EA1-15456A2329BD"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICertificateSeriesParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -255,10 +255,10 @@ namespace SAPbobsCOM
     {
     }
 
-    [Guid("731625D2-901C-40C1-A06C-C6A72FC00D8C"), ComImport, DefaultMember("Item"), TypeLibType((short) 0x1040)]
+    [Guid("731625D2-901C-40C1-A06C-C6A72FC00D8C"), ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICertificateSeriesParamsCollection : IEnumerable
     {
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]

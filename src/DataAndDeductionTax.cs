@@ -6,7 +6,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("0D5D4022-6FCC-49A4-AB69-7F4304B47EC9"), TypeLibType(4160)]
+    [ComImport, Guid("0D5D4022-6FCC-49A4-AB69-7F4304B47EC9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDataBrowser
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
@@ -30,7 +30,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("0D5D4022-6FCC-49A4-AB69-7F4304B47EC9"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("0D5D4022-6FCC-49A4-AB69-7F4304B47EC9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class DataBrowserClass : IDataBrowser, DataBrowser
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
@@ -49,7 +49,7 @@ namespace SAPbobsCOM
         public virtual extern bool GetByKeys([In, MarshalAs(UnmanagedType.BStr)] string keysStr);
     }
 
-    [ComImport, TypeLibType(4160), Guid("DB17021C-90C4-11E8-9EB6-529269FB1459")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("DB17021C-90C4-11E8-9EB6-529269FB1459")]
     public interface IDataSensitiveStatus
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -71,7 +71,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, TypeLibType(2), Guid("DB17021C-90C4-11E8-9EB6-529269FB1459"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("DB17021C-90C4-11E8-9EB6-529269FB1459"), ClassInterface(ClassInterfaceType.None)]
     public class DataSensitiveStatusClass : IDataSensitiveStatus, DataSensitiveStatus
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -99,7 +99,7 @@ namespace SAPbobsCOM
         dss_TransactionIsErased = 5
     }
 
-    [ComImport, Guid("748FD7AC-AA7D-4D4D-A206-8E5898BDF94F"), TypeLibType(4160)]
+    [ComImport, Guid("748FD7AC-AA7D-4D4D-A206-8E5898BDF94F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDecimalData
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -121,7 +121,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("748FD7AC-AA7D-4D4D-A206-8E5898BDF94F"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("748FD7AC-AA7D-4D4D-A206-8E5898BDF94F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class DecimalDataClass : IDecimalData, DecimalData
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -138,7 +138,7 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [ComImport, Guid("A1EF1C45-5948-4FC8-B681-4A469C042AB5"), TypeLibType(4160)]
+    [ComImport, Guid("A1EF1C45-5948-4FC8-B681-4A469C042AB5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDeductibleTax
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -160,7 +160,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("A1EF1C45-5948-4FC8-B681-4A469C042AB5"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("A1EF1C45-5948-4FC8-B681-4A469C042AB5"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class DeductibleTaxClass : IDeductibleTax, DeductibleTax
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -177,7 +177,7 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [ComImport, Guid("7A901453-BD28-4EDA-89B4-6C33C774A7EF"), TypeLibType(4160)]
+    [ComImport, Guid("7A901453-BD28-4EDA-89B4-6C33C774A7EF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDeductibleTaxParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -199,7 +199,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("7A901453-BD28-4EDA-89B4-6C33C774A7EF"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [ComImport, Guid("7A901453-BD28-4EDA-89B4-6C33C774A7EF"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DeductibleTaxParamsClass : IDeductibleTaxParams, DeductibleTaxParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -216,10 +216,10 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [ComImport, Guid("4C609869-4CC9-47A3-9FAE-33C8112A1564"), DefaultMember("Item"), TypeLibType(4160)]
+    [ComImport, Guid("4C609869-4CC9-47A3-9FAE-33C8112A1564"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDeductibleTaxParamsCollection : IEnumerable
     {
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -243,10 +243,10 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("4C609869-4CC9-47A3-9FAE-33C8112A1564"), DefaultMember("Item"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [ComImport, Guid("4C609869-4CC9-47A3-9FAE-33C8112A1564"), DefaultMember("Item"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DeductibleTaxParamsCollectionClass : IDeductibleTaxParamsCollection, DeductibleTaxParamsCollection, IEnumerable
     {
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -265,7 +265,7 @@ namespace SAPbobsCOM
         public virtual extern string GetXMLSchema();
     }
 
-    [ComImport, Guid("690F8932-B386-4600-BEFF-569CCA43C512"), TypeLibType(4160)]
+    [ComImport, Guid("690F8932-B386-4600-BEFF-569CCA43C512"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDeductibleTaxService
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -297,7 +297,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("690F8932-B386-4600-BEFF-569CCA43C512"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [ComImport, Guid("690F8932-B386-4600-BEFF-569CCA43C512"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DeductibleTaxServiceClass : IDeductibleTaxService, DeductibleTaxService
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -332,7 +332,7 @@ namespace SAPbobsCOM
         dtsDeductibleTaxParams = 2
     }
 
-    [ComImport, Guid("2D582F5D-2BE6-408A-A03A-ED37F5C30491"), TypeLibType(4160)]
+    [ComImport, Guid("2D582F5D-2BE6-408A-A03A-ED37F5C30491"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDeductionTaxGroups
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -355,7 +355,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("2D582F5D-2BE6-408A-A03A-ED37F5C30491"), TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("2D582F5D-2BE6-408A-A03A-ED37F5C30491"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DeductionTaxGroupsClass : IDeductionTaxGroups, DeductionTaxGroups
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -373,7 +373,7 @@ namespace SAPbobsCOM
         public virtual extern int Update();
     }
 
-    [Guid("57DED1E0-70C3-46C1-97BC-69B0F683D66C"), ComImport, TypeLibType(4160)]
+    [Guid("57DED1E0-70C3-46C1-97BC-69B0F683D66C"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDeductionTaxHierarchies
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -396,7 +396,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ClassInterface(ClassInterfaceType.None), Guid("57DED1E0-70C3-46C1-97BC-69B0F683D66C"), ComImport, TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("57DED1E0-70C3-46C1-97BC-69B0F683D66C"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DeductionTaxHierarchiesClass : IDeductionTaxHierarchies, DeductionTaxHierarchies
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -414,7 +414,7 @@ namespace SAPbobsCOM
         public virtual extern int Update();
     }
 
-    [ComImport, TypeLibType(4160), Guid("20C0F904-66E3-4784-965E-65FC991D8FE8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("20C0F904-66E3-4784-965E-65FC991D8FE8")]
     public interface IDeductionTaxHierarchies_Lines
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -428,7 +428,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("20C0F904-66E3-4784-965E-65FC991D8FE8")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("20C0F904-66E3-4784-965E-65FC991D8FE8")]
     public class DeductionTaxHierarchies_LinesClass : IDeductionTaxHierarchies_Lines, DeductionTaxHierarchies_Lines
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -437,7 +437,7 @@ namespace SAPbobsCOM
         public virtual extern void SetCurrentLine(int LineNum);
     }
 
-    [ComImport, TypeLibType(4160), Guid("FEC7996F-BF4C-4850-9576-FF3B3AF66851")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("FEC7996F-BF4C-4850-9576-FF3B3AF66851")]
     public interface IDeductionTaxSubGroup
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -459,7 +459,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("FEC7996F-BF4C-4850-9576-FF3B3AF66851")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("FEC7996F-BF4C-4850-9576-FF3B3AF66851")]
     public class DeductionTaxSubGroupClass : IDeductionTaxSubGroup, DeductionTaxSubGroup
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -476,7 +476,7 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [ComImport, Guid("975B187C-4395-4FE4-ABEB-B347B279215B"), TypeLibType(4160)]
+    [ComImport, Guid("975B187C-4395-4FE4-ABEB-B347B279215B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDeductionTaxSubGroupParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -498,7 +498,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("975B187C-4395-4FE4-ABEB-B347B279215B"), TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("975B187C-4395-4FE4-ABEB-B347B279215B"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DeductionTaxSubGroupParamsClass : IDeductionTaxSubGroupParams, DeductionTaxSubGroupParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace SAPbobsCOM
 
 	[Guid("7B78B94A-9F54-4A05-9A64-0A1E89484ECB")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDiscountGroups
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -26,7 +26,7 @@ namespace SAPbobsCOM
 
 	[Guid("30DFAD10-88A0-42D0-895D-D25802749056")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDiscountGroupLine
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -60,12 +60,12 @@ namespace SAPbobsCOM
 
 	[Guid("05BA78BD-0F5D-40F4-9F0A-B7CCF6498104")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	public interface IDiscountGroupLineCollection : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
@@ -101,7 +101,7 @@ namespace SAPbobsCOM
 
 	[Guid("2368C6DA-6E5D-416C-B2D0-6A2A737D0E6A")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDistributedLine
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -129,12 +129,12 @@ namespace SAPbobsCOM
 
 	[Guid("E28A9478-46A6-4E6E-914F-5795FA0637DA")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	public interface IDistributedLines : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
@@ -166,7 +166,7 @@ namespace SAPbobsCOM
 
 	[Guid("B6E3B3F5-69CE-44D4-B0C0-5661EB8956CC")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDistributableLine
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -194,12 +194,12 @@ namespace SAPbobsCOM
 
 	[Guid("F96E73D2-1148-4E71-936F-84375AA22D51")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	public interface IDistributableLines : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
@@ -231,7 +231,7 @@ namespace SAPbobsCOM
 
 	[Guid("73042DE8-A510-4C53-B256-FD249BA13723")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDiscountLine
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -259,12 +259,12 @@ namespace SAPbobsCOM
 
 	[Guid("E14BAC45-1772-407F-B255-178FF23F91E3")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	public interface IDiscountLines : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
@@ -300,7 +300,7 @@ namespace SAPbobsCOM
 
 	[Guid("17854208-BA31-4EAB-9481-C0806F815FA0")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDimensionsService
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -335,7 +335,7 @@ namespace SAPbobsCOM
 
 	[Guid("609228FA-EC16-4085-9BCA-251CFBD20FF2")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface Dimension
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -363,7 +363,7 @@ namespace SAPbobsCOM
 
 	[Guid("ED2BF37D-41C3-428A-9CE2-3851D148BC31")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface DimensionParams
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -391,12 +391,12 @@ namespace SAPbobsCOM
 
 	[Guid("336BF8A3-B285-4F33-A638-07399BF39250")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	public interface DimensionsParams : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
@@ -435,7 +435,7 @@ namespace SAPbobsCOM
 
 	[Guid("90BEB8B8-A88E-4BEA-AE76-755B315ED57B")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDistributionList
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -463,12 +463,12 @@ namespace SAPbobsCOM
 
 	[Guid("383C754D-E11C-41CD-8334-7BF0365B2918")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	public interface IDistributionListLines : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
@@ -500,7 +500,7 @@ namespace SAPbobsCOM
 
 	[Guid("C0725D95-DCDF-4D19-83C0-445729768D6E")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDistributionListLine
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -528,7 +528,7 @@ namespace SAPbobsCOM
 
 	[Guid("0BF7C727-8A33-400C-BAE8-7C5320162929")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDistributionListParams
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -556,12 +556,12 @@ namespace SAPbobsCOM
 
 	[Guid("30B28446-4156-4B65-A19C-2E7BE96A006B")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	public interface IDistributionListParamsCollection : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();

@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EWBTransporter
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("D38C54FC-A7E4-49BD-BD48-EACDD25AC5D6")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEWBTransporter

@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EWBTransporterParams
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("BBF8902E-B6B3-4149-B22D-4164E046559A")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEWBTransporterParams

@@ -7,7 +7,7 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("D018B1AF-A805-46FD-BEC3-5D69B615A446")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ElectronicProtocol {
         
         [DispIdAttribute(1)]
@@ -36,10 +36,10 @@ namespace SAPbobsCOM {
     [ComImportAttribute()]
     [GuidAttribute("5F32B238-7AFF-49AD-8E4F-DCEBBDBB9096")]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IElectronicProtocolCollection : System.Collections.IEnumerable {
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispIdAttribute(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
@@ -80,12 +80,12 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("5F32B238-7AFF-49AD-8E4F-DCEBBDBB9096")]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class ElectronicProtocolCollectionClass : IElectronicProtocolCollection, ElectronicProtocolCollection, System.Collections.IEnumerable {
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispIdAttribute(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
@@ -120,7 +120,7 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("A59663A5-D2C1-43D2-B14B-81B39D9C7732")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IElectronicProtocols {
         
         [DispIdAttribute(1)]
@@ -148,8 +148,8 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("A59663A5-D2C1-43D2-B14B-81B39D9C7732")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ElectronicProtocolsClass : IElectronicProtocols, ElectronicProtocols {
         
         [DispIdAttribute(1)]
@@ -171,7 +171,7 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("96C491DF-52C0-42C6-802A-5890F273BE5A")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IElectronicSeries {
         
         [DispIdAttribute(1)]
@@ -205,8 +205,8 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("96C491DF-52C0-42C6-802A-5890F273BE5A")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ElectronicSeriesClass : IElectronicSeries, ElectronicSeries {
         
         [DispIdAttribute(1)]
@@ -235,10 +235,10 @@ namespace SAPbobsCOM {
     [ComImportAttribute()]
     [GuidAttribute("0561126D-01CD-453B-A5FB-6AC3C11E05D5")]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IElectronicSeriesCollection : System.Collections.IEnumerable {
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispIdAttribute(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
@@ -279,12 +279,12 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("0561126D-01CD-453B-A5FB-6AC3C11E05D5")]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [DefaultMemberAttribute("Item")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class ElectronicSeriesCollectionClass : IElectronicSeriesCollection, ElectronicSeriesCollection, System.Collections.IEnumerable {
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispIdAttribute(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
@@ -319,7 +319,7 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("026951FA-5BBD-4559-BA2D-771C19E66BBD")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IElectronicSeriesParams {
         
         [DispIdAttribute(1)]
@@ -353,8 +353,8 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("026951FA-5BBD-4559-BA2D-771C19E66BBD")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ElectronicSeriesParamsClass : IElectronicSeriesParams, ElectronicSeriesParams {
         
         [DispIdAttribute(1)]
@@ -382,7 +382,7 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("F43EDB7A-0B40-4366-AC55-D53C6353C971")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IEmailGroup {
         
         [DispIdAttribute(1)]
@@ -416,8 +416,8 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("F43EDB7A-0B40-4366-AC55-D53C6353C971")]
-    [ClassInterfaceAttribute(((short)(0)))]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class EmailGroupClass : IEmailGroup, EmailGroup {
         
         [DispIdAttribute(1)]
@@ -445,7 +445,7 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("B7F1C603-B6BA-47BF-AE59-3ADBBA4D40D9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IEmailGroupParams {
         
         [DispIdAttribute(1)]
@@ -479,8 +479,8 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("B7F1C603-B6BA-47BF-AE59-3ADBBA4D40D9")]
-    [ClassInterfaceAttribute(((short)(0)))]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class EmailGroupParamsClass : IEmailGroupParams, EmailGroupParams {
         
         [DispIdAttribute(1)]
@@ -508,11 +508,11 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("6A7EADE5-52DE-4B0A-AFC5-1093FB7D0C85")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("Item")]
     public interface IEmailGroupParamsCollection : System.Collections.IEnumerable {
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispIdAttribute(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
@@ -553,12 +553,12 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("6A7EADE5-52DE-4B0A-AFC5-1093FB7D0C85")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [DefaultMemberAttribute("Item")]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class EmailGroupParamsCollectionClass : IEmailGroupParamsCollection, EmailGroupParamsCollection, System.Collections.IEnumerable {
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispIdAttribute(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
@@ -593,7 +593,7 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("C5B41CC4-C80D-4E9C-B7DE-433822C195D8")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IEmailGroupsService {
         
         [DispIdAttribute(1)]
@@ -643,8 +643,8 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("C5B41CC4-C80D-4E9C-B7DE-433822C195D8")]
-    [ClassInterfaceAttribute(((short)(0)))]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class EmailGroupsServiceClass : IEmailGroupsService, EmailGroupsService {
         
         [DispIdAttribute(1)]
@@ -697,7 +697,7 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("C01E05B4-B5A4-4D89-AEF0-C0B843CE01F2")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IEmailRecipient {
         
         [DispIdAttribute(1)]
@@ -731,8 +731,8 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("C01E05B4-B5A4-4D89-AEF0-C0B843CE01F2")]
-    [ClassInterfaceAttribute(((short)(0)))]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class EmailRecipientClass : IEmailRecipient, EmailRecipient {
         
         [DispIdAttribute(1)]
@@ -760,11 +760,11 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("AD21C266-567F-4DA4-B8FB-84E0A896F5C5")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("Item")]
     public interface IEmailRecipients : System.Collections.IEnumerable {
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispIdAttribute(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
@@ -805,12 +805,12 @@ namespace SAPbobsCOM {
     
     [ComImportAttribute()]
     [GuidAttribute("AD21C266-567F-4DA4-B8FB-84E0A896F5C5")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [DefaultMemberAttribute("Item")]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class EmailRecipientsClass : IEmailRecipients, EmailRecipients, System.Collections.IEnumerable {
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispIdAttribute(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +

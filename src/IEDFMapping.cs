@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EDFMapping
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("3FB515F7-7072-4F5F-835C-B3DE9EB2F619")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEDFMapping

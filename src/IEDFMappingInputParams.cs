@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EDFMappingInputParams
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("8743B05F-AC10-475E-AECC-8FD4FD07FBA9")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEDFMappingInputParams

@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EDFProtocol
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("6EB3773E-F979-49E2-803D-A0BF2290457D")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEDFProtocol

@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EDFProtocolInputParams
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("A3280279-D02B-461F-BDD7-762AE4F78971")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEDFProtocolInputParams

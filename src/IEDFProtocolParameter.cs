@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EDFProtocolParameter
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("0E749C1D-D8F3-4E43-8519-7189A59F3B0B")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEDFProtocolParameter

@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EDFProtocolParameterInputParams
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("90641DB3-1A5C-40DC-A1D5-6F5D08F75910")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEDFProtocolParameterInputParams

@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EDFProtocolWithParameters
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("0BCA793C-0F89-4B07-8435-A78A6C4BF2F7")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEDFProtocolWithParameters

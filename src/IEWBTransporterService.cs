@@ -2,7 +2,7 @@ namespace SAPbobsCOM
 {
     #region EWBTransporterService
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("48E7B7D5-4FC9-4264-A57B-4126FE8C5716")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEWBTransporterService

@@ -6,14 +6,14 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 
 [Guid("7B1BA75A-7D0D-480C-9905-FB68DD6020CF")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [DefaultMember("Item")]
 [ComImport]
 public interface IISDCreditMemoLines : IEnumerable
 {
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     new IEnumerator GetEnumerator();
 

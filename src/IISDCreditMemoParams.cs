@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace SAPbobsCOM;
 
 [Guid("85D3E6BE-4286-4F6E-8307-0DF9322725ED")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IISDCreditMemoParams
 {

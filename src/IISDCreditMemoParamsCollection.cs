@@ -7,14 +7,14 @@ using System.Runtime.InteropServices;
 namespace SAPbobsCOM;
 
 [Guid("5D441C05-9A41-41FF-84CE-D498ECE88ACE")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [DefaultMember("Item")]
 [ComImport]
 public interface IISDCreditMemoParamsCollection : IEnumerable
 {
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     new IEnumerator GetEnumerator();
 

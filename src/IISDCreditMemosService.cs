@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace SAPbobsCOM;
 
 [Guid("343CF3A2-9C2B-4215-9B32-23EE13867C08")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IISDCreditMemosService
 {

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace SAPbobsCOM;
 
 [Guid("A204C9C7-3989-4498-9354-EF370304E8B9")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IISDDocument
 {

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace SAPbobsCOM;
 
 [Guid("162F04AB-1261-4CBF-82CF-0B5937ED48DD")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IISDDocumentsService
 {

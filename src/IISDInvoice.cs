@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace SAPbobsCOM;
 
 [Guid("D4A3FDF6-8FE8-492C-9DB8-1020BE51F226")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IISDInvoice
 {

@@ -7,14 +7,14 @@ using System.Runtime.InteropServices;
 namespace SAPbobsCOM;
 
 [Guid("4C28E7B5-4B3B-40C9-8885-908D3E7F706F")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [DefaultMember("Item")]
 [ComImport]
 public interface IISDInvoiceLines : IEnumerable
 {
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     new IEnumerator GetEnumerator();
 

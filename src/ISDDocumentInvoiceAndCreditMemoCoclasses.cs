@@ -257,7 +257,7 @@ namespace SAPbobsCOM
 	public class ISDInvoiceLinesClass : SAPbobsCOM.IISDInvoiceLines, SAPbobsCOM.ISDInvoiceLines, System.Collections.IEnumerable
 	{
 		[System.Runtime.InteropServices.DispId(-4)]
-		[System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
@@ -333,7 +333,7 @@ namespace SAPbobsCOM
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public class ISDInvoiceParamsCollectionClass : SAPbobsCOM.IISDInvoiceParamsCollection, SAPbobsCOM.ISDInvoiceParamsCollection, System.Collections.IEnumerable
 	{
-		[System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[System.Runtime.InteropServices.DispId(-4)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

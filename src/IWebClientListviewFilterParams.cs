@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("9DAD87D3-3F5F-47B0-BFAA-444BCF1EB2F9"), TypeLibType((short) 4160), ComImport]
+    [Guid("9DAD87D3-3F5F-47B0-BFAA-444BCF1EB2F9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IWebClientListviewFilterParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

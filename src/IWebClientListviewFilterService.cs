@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("46294B89-AE92-4FE7-BD64-5E6964FBCDCC"), TypeLibType((short) 4160), ComImport]
+    [Guid("46294B89-AE92-4FE7-BD64-5E6964FBCDCC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IWebClientListviewFilterService
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.IDispatch)]

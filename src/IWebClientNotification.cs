@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("1073FF73-98FA-444F-A6BC-0B331C6B756C"), TypeLibType((short) 4160), ComImport]
+    [Guid("1073FF73-98FA-444F-A6BC-0B331C6B756C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IWebClientNotification
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("D330B7D6-1E57-433D-A1B8-EBBF2EF6118C"), TypeLibType((short) 4160), ComImport]
+    [Guid("D330B7D6-1E57-433D-A1B8-EBBF2EF6118C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IWebClientNotificationParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

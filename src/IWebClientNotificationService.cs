@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("37CE0D8E-20E1-4C9C-8C8E-F6004D7075DA"), TypeLibType((short) 4160), ComImport]
+    [Guid("37CE0D8E-20E1-4C9C-8C8E-F6004D7075DA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IWebClientNotificationService
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)][return: MarshalAs(UnmanagedType.IDispatch)]

@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("BD2D9105-216C-449C-AF65-422215CA7A79"), TypeLibType((short) 4160), ComImport]
+    [Guid("BD2D9105-216C-449C-AF65-422215CA7A79"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IWebClientPreference
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("6C554B52-B1F2-47B4-8E08-E3EF2F06A9C6"), TypeLibType((short) 4160), ComImport]
+    [Guid("6C554B52-B1F2-47B4-8E08-E3EF2F06A9C6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IWebClientPreferenceParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -1,6 +1,6 @@
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("0BD9471B-9D52-4337-9977-1EFB26F264BD"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("0BD9471B-9D52-4337-9977-1EFB26F264BD"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface RclRecurringExecutionParams
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
@@ -18,7 +18,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("921BE6D3-413F-437E-BBEC-D39731333C9F"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("921BE6D3-413F-437E-BBEC-D39731333C9F"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface RclRecurringTransaction
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
@@ -36,10 +36,10 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("6FF300CE-CBB7-4A3F-BA32-AAA78F47CF9C"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("6FF300CE-CBB7-4A3F-BA32-AAA78F47CF9C"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface RclRecurringTransactionCollection : System.Collections.IEnumerable
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc((short) 1), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.RclRecurringTransaction Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
@@ -56,7 +56,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("12857FE7-C442-47AD-A21E-93EDAE0ECCBC"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("12857FE7-C442-47AD-A21E-93EDAE0ECCBC"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface RclRecurringTransactionParams
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
@@ -74,10 +74,10 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("E101D366-04ED-4AE3-B8B9-5C7A19D36145"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("E101D366-04ED-4AE3-B8B9-5C7A19D36145"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface RclRecurringTransactionParamsCollection : System.Collections.IEnumerable
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc((short) 1), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.RclRecurringTransactionParams Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
@@ -94,7 +94,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("FCA53F23-F763-4133-9440-D091A893A311"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("FCA53F23-F763-4133-9440-D091A893A311"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface RecurringPostings
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
@@ -112,7 +112,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("B837001F-CE85-4CB7-926E-EEE9D4DE1081"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("B837001F-CE85-4CB7-926E-EEE9D4DE1081"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringPostingsDocumentReference
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
@@ -138,10 +138,10 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("78C26A26-DB08-4EDE-B24C-181887434215"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("78C26A26-DB08-4EDE-B24C-181887434215"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringPostingsDocumentReferenceCollection : System.Collections.IEnumerable
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc((short) 1), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.RecurringPostingsDocumentReference Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
@@ -160,7 +160,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("6AC19C1F-2702-4F04-8DC5-435A357DCB01"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("6AC19C1F-2702-4F04-8DC5-435A357DCB01"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringPostingsLine
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
@@ -186,10 +186,10 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("FF693BB4-C5C2-4991-8B75-BAB48D78D7D7"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("FF693BB4-C5C2-4991-8B75-BAB48D78D7D7"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringPostingsLineCollection : System.Collections.IEnumerable
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc((short) 1), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.RecurringPostingsLine Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
@@ -208,7 +208,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("E22A2F87-5624-4D31-B425-2B31D168B131"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("E22A2F87-5624-4D31-B425-2B31D168B131"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringPostingsParams
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
@@ -226,10 +226,10 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("DFF792A9-F678-4575-B862-E5348C1E2A1E"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("DFF792A9-F678-4575-B862-E5348C1E2A1E"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringPostingsParamsCollection : System.Collections.IEnumerable
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc((short) 1), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.RecurringPostingsParams Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
@@ -246,7 +246,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("C9AB08D8-C62B-40C5-A321-34E9BF3A11D7"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("C9AB08D8-C62B-40C5-A321-34E9BF3A11D7"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringPostingsService
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -270,7 +270,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("43797C63-8D68-4BBE-89D8-C28F7DD4DBFF"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("43797C63-8D68-4BBE-89D8-C28F7DD4DBFF"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringTransactionService
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -292,7 +292,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("72F7A572-10AA-45AA-80BC-7E21B818F402"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("72F7A572-10AA-45AA-80BC-7E21B818F402"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringTransactionTemplate
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
@@ -310,7 +310,7 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("84C251F9-8FCB-4F9B-937C-A74779F4229F"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("84C251F9-8FCB-4F9B-937C-A74779F4229F"), System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringTransactionTemplateParams
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
@@ -328,10 +328,10 @@ namespace SAPbobsCOM
 
 namespace SAPbobsCOM
 {
-    [System.Runtime.InteropServices.Guid("6639509B-5CF5-4549-8325-E4F08143610E"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType((short) 0x1040)]
+    [System.Runtime.InteropServices.Guid("6639509B-5CF5-4549-8325-E4F08143610E"), System.Runtime.InteropServices.ComImport, System.Reflection.DefaultMember("Item"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRecurringTransactionTemplateParamsCollection : System.Collections.IEnumerable
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc((short) 1), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.InteropServices.DispId(-4)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.RecurringTransactionTemplateParams Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);

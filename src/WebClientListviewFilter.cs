@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("3610B86D-7A32-49C0-801E-F2AF7C204CA4"), TypeLibType((short) 4160), ComImport]
+    [Guid("3610B86D-7A32-49C0-801E-F2AF7C204CA4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WebClientListviewFilter
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

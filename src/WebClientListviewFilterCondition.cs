@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("D6CE77B1-1E4E-46E0-9A37-3FB25C97E30D"), TypeLibType((short) 4160), ComImport]
+    [Guid("D6CE77B1-1E4E-46E0-9A37-3FB25C97E30D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WebClientListviewFilterCondition
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

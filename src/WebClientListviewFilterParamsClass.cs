@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("9DAD87D3-3F5F-47B0-BFAA-444BCF1EB2F9"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    [Guid("9DAD87D3-3F5F-47B0-BFAA-444BCF1EB2F9"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class WebClientListviewFilterParamsClass : IWebClientListviewFilterParams, WebClientListviewFilterParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("46294B89-AE92-4FE7-BD64-5E6964FBCDCC"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    [Guid("46294B89-AE92-4FE7-BD64-5E6964FBCDCC"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class WebClientListviewFilterServiceClass : IWebClientListviewFilterService, WebClientListviewFilterService
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.IDispatch)]

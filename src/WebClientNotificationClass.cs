@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("1073FF73-98FA-444F-A6BC-0B331C6B756C"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    [Guid("1073FF73-98FA-444F-A6BC-0B331C6B756C"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class WebClientNotificationClass : IWebClientNotification, WebClientNotification
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

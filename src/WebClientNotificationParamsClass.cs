@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("D330B7D6-1E57-433D-A1B8-EBBF2EF6118C"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    [Guid("D330B7D6-1E57-433D-A1B8-EBBF2EF6118C"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class WebClientNotificationParamsClass : IWebClientNotificationParams, WebClientNotificationParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

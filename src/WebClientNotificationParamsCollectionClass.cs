@@ -6,10 +6,10 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("112DAE8E-D4CC-46D1-90EE-5E34A4DF73A8"), DefaultMember("Item"), TypeLibType((short) 2), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [Guid("112DAE8E-D4CC-46D1-90EE-5E34A4DF73A8"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class WebClientNotificationParamsCollectionClass : IWebClientNotificationParamsCollection, WebClientNotificationParamsCollection, IEnumerable
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern WebClientNotificationParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);

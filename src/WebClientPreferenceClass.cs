@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("BD2D9105-216C-449C-AF65-422215CA7A79"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    [Guid("BD2D9105-216C-449C-AF65-422215CA7A79"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class WebClientPreferenceClass : IWebClientPreference, WebClientPreference
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

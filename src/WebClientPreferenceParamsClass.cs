@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("6C554B52-B1F2-47B4-8E08-E3EF2F06A9C6"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    [Guid("6C554B52-B1F2-47B4-8E08-E3EF2F06A9C6"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class WebClientPreferenceParamsClass : IWebClientPreferenceParams, WebClientPreferenceParams
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
