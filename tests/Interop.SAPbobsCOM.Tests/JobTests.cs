@@ -15,7 +15,6 @@ namespace Interop.SAPbobsCOM.Tests
         static readonly Assembly Library = typeof(IEDFMapping).Assembly;
 
         [Theory]
-        // A
         [InlineData(typeof(EDFProtocolWithParametersClass))]
         [InlineData(typeof(EDFMappingClass))]
         [InlineData(typeof(EDFEntryLogsCollectionClass))]
@@ -23,7 +22,6 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(IEWBTransporterService))]
         [InlineData(typeof(IInventoryPostingsService))]
         [InlineData(typeof(IItemBarCodes))]
-        // B
         [InlineData(typeof(RecurringPostingsServiceClass))]
         [InlineData(typeof(RecurringTransactionServiceClass))]
         [InlineData(typeof(RecurringTransactionTemplateClass))]
@@ -33,7 +31,6 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(IPaymentRunExport))]
         [InlineData(typeof(PaymentTermsTypesClass))]
         [InlineData(typeof(PeriodCategoryClass))]
-        // C
         [InlineData(typeof(ISDDocumentsServiceClass))]
         [InlineData(typeof(ISDInvoicesServiceClass))]
         [InlineData(typeof(ISDCreditMemosServiceClass))]
@@ -43,7 +40,6 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(ImportDeterminationServiceClass))]
         [InlineData(typeof(IndiaHsnServiceClass))]
         [InlineData(typeof(IndiaSacCodeClass))]
-        // D
         [InlineData(typeof(IWebClientLaunchpad))]
         [InlineData(typeof(IWebClientDashboardService))]
         [InlineData(typeof(IWebClientFormSettingService))]
@@ -53,7 +49,6 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(CIGCodeServiceClass))]
         [InlineData(typeof(CUPCodeServiceClass))]
         [InlineData(typeof(CallMessageClass))]
-        // E
         [InlineData(typeof(IDiscountGroups))]
         [InlineData(typeof(DistributedLinesClass))]
         [InlineData(typeof(DistributionListClass))]
@@ -62,7 +57,6 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(CategoryGroupClass))]
         [InlineData(typeof(CentralBankIndicatorServiceClass))]
         [InlineData(typeof(ICertificateSeries))]
-        // F
         [InlineData(typeof(ElectronicProtocolsClass))]
         [InlineData(typeof(ElectronicSeriesClass))]
         [InlineData(typeof(EmailGroupsServiceClass))]
@@ -72,7 +66,6 @@ namespace Interop.SAPbobsCOM.Tests
         [InlineData(typeof(DeductionTaxGroupsClass))]
         [InlineData(typeof(DeductionTaxHierarchiesClass))]
         [InlineData(typeof(DeductionTaxSubGroupClass))]
-        // G
         [InlineData(typeof(AdditionalExpensesClass))]
         [InlineData(typeof(AddressServiceClass))]
         [InlineData(typeof(AdminInfoClass))]
