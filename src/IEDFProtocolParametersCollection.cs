@@ -1,7 +1,7 @@
 using System.Collections;
 namespace SAPbobsCOM
 {
-    #region EDFProtocolParameterCollection
+    #region EDFProtocolParametersCollection
 
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Reflection.DefaultMember("Item")]
